@@ -1,0 +1,7 @@
+namespace TorraNex.Renvevia.Datalayer
+{
+    public static class AppSettingKey
+    {
+        public static string BackupPath => nameof(BackupPath);
+    }
+}
