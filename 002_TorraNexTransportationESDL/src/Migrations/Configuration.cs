@@ -2,6 +2,7 @@ namespace TorraNex.TransportationES.DL.Migrations
 {
   using System;
   using System.Data.Entity.Migrations;
+  using System.Data.SQLite.EF6.Migrations;
   using System.Linq;
   using Domain.Context;
   using Domain.Entities;
@@ -20,6 +21,7 @@ namespace TorraNex.TransportationES.DL.Migrations
       // Automatic migrations may drop columns or tables when the model shrinks, so a model change
       // can delete stored data without a prompt.
       AutomaticMigrationDataLossAllowed = true;
+      SetSqlGenerator("System.Data.SQLite", new SQLiteMigrationSqlGenerator());
     }
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace TorraNex.Renvevia.Datalayer.Model.Entites
         public string Description { get; set; }
 
         [DisplayName("تاریخ ایجاد")]
-        public string CreationTimeStr => CreationTime.ToShamsi();
+        public string CreationTimeStr => CreationTime.ToShamsi(false);
 
         public DateTime CreationTime { get; set; } = DateTime.Now;
 

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel;
-using TorraNex.TransportationES.Domain.Attribute;
 
 namespace TorraNex.TransportationES.DL.Domain.Entities.BijakDomains
 {

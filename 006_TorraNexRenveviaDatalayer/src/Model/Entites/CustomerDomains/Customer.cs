@@ -122,7 +122,7 @@ namespace TorraNex.Renvevia.Datalayer.Model.Entites.CustomerDomains
 
         public DateTime? DescriptionEditDateTime { get; set; }
 
-        public string FirstCallDateTimeStr => FirstCallDateTime?.ToShamsi() ?? "ثبت نشده";
+        public string FirstCallDateTimeStr => FirstCallDateTime?.ToShamsi(false) ?? "ثبت نشده";
 
 
         public virtual ICollection<CustomerTask> CustomerTasks { get; set; }

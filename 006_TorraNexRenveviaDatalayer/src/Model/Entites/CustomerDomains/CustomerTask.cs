@@ -23,7 +23,7 @@ namespace TorraNex.Renvevia.Datalayer.Model.Entites.CustomerDomains
         public DateTime TaskDate { get; set; }
 
         [DisplayName("تاریخ انجام وظیفه")]
-        public string TaskDateStr => TaskDate.ToShamsi();
+        public string TaskDateStr => TaskDate.ToShamsi(true);
 
         [DisplayName("عنوان وظیفه")]
         public string TaskTitle { get; set; }

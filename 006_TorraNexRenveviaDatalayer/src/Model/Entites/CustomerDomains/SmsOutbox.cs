@@ -19,7 +19,7 @@ namespace TorraNex.Renvevia.Datalayer.Model.Entites.CustomerDomains
         public string Message { get; set; }
 
         [DisplayName("تاریخ ارسال")]
-        public string SendDateStr => SendDate.ToShamsi();
+        public string SendDateStr => SendDate.ToShamsi(true);
 
         public DateTime SendDate { get; set; }
 
