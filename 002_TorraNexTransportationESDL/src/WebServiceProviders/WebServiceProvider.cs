@@ -13,7 +13,7 @@ namespace TorraNex.TransportationES.DL.WebServiceProviders
     public class WebServiceProvider
     {
         private string applicationPath;
-        protected string WebServiceURL = "http://203.0.113.10:1367";
+        protected string WebServiceURL = System.Configuration.ConfigurationManager.AppSettings["WebServiceURL"] ?? "http://203.0.113.10:1367";
 
 
         public WebServiceProvider(string applicationPath)

@@ -15,7 +15,7 @@ namespace TorraNex.Renvevia.Services
     {
         private string medianaApiKey;
         private string medianaLine;
-        private string medianaBaseUrl = "https://rest.ippanel.com/v1/";
+        private string medianaBaseUrl = System.Configuration.ConfigurationManager.AppSettings["IPPanelURL"] ?? "https://rest.ippanel.com/v1/";
 
         public MedianaService(string medianaApiKey, string medianaLine)
         {

@@ -20,7 +20,7 @@ namespace TorraNex.Renvevia.Datalayer.WebServiceProviderServices
             this.token = token;
         }
 
-        protected string WebServiceURL = "http://203.0.113.10:1367";
+        protected string WebServiceURL = System.Configuration.ConfigurationManager.AppSettings["WebServiceURL"] ?? "http://203.0.113.10:1367";
 
         public async Task<int> GetCount(PackageFilterModel model)
         {
