@@ -86,6 +86,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
             {
                 var src = dataBindingSource.DataSource as DL.WebServiceProviders.Models.PatternModels.PatternViewModel;
                 if (src == null) return;
+                src.ApiKey = Helper.GetSetting(AppSettingKey.ApiKey);
 
                 // Declining stops before any service call.
                 if (Helper.Confirm() == false) return;
