@@ -1,3 +1,5 @@
+// Stand-in for the Excel automation library (Microsoft.Office.Interop.Excel): the Range interface the
+// project declared; Workbook.cs implements it over cells read from the file.
  namespace Microsoft.Office.Interop.Excel
 {
     using System;
@@ -12,7 +14,6 @@
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("00020846-0000-0000-C000-000000000046")]
-    [TypeIdentifier()]
         public interface Range : IEnumerable
         {
             /// <summary>
@@ -88,5 +89,11 @@
             [DispId(6)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             void set_Value([In, Optional, MarshalAs(UnmanagedType.Struct)] object RangeValueDataType, [In, Optional, MarshalAs(UnmanagedType.Struct)] object p1);
+
+            /// <summary>
+            /// The cell's value (the COM Value property read without an argument): text as
+            /// string, numbers as double, dates as DateTime, an empty cell as null.
+            /// </summary>
+            object Value { get; set; }
         }
 }
