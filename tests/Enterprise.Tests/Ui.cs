@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// Drives the programs' forms as a user would: fills and clicks their controls, and answers the
+    /// modal dialogs and message boxes they open, from a timer on the UI thread.
+    /// </summary>
+    public static class Ui
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        private static readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> pending = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+        private static readonly HashSet<Form> handled = new HashSet<Form>();
+        private static Timer timer;
+
+        /// <summary>The texts of the message boxes answered so far.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>Runs the action on the next form of this type that opens.</summary>
+        public static void When<TForm>(Action<TForm> act) where TForm : Form => Enqueue(f => f is TForm, f => act((TForm)f));
+
+        /// <summary>Answers the next message box with the button of this result.</summary>
+        public static void Answer(DialogResult result = DialogResult.OK) => Enqueue(IsMessageBox, f =>
+        {
+            Messages.Add(Get<string>(f, "msgbox_text"));
+            var button = All<Button>(f).FirstOrDefault(b => b.DialogResult == result);
+            if (button != null) button.PerformClick();
+            else f.DialogResult = result;
+        });
+
+        public static void Reset()
+        {
+            pending.Clear();
+            Messages.Clear();
+        }
+
+        public static int Pending => pending.Count;
+
+        private static bool IsMessageBox(Form form) => form.GetType().Name == "MessageBoxForm";
+
+        private static void Enqueue(Func<Form, bool> match, Action<Form> act)
+        {
+            pending.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, act));
+            if (timer == null)
+            {
+                timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) => Tick();
+                timer.Start();
+            }
+        }
+
+        private static void Tick()
+        {
+            if (pending.Count == 0) return;
+            var next = pending.Peek();
+            var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !handled.Contains(f) && next.Key(f));
+            if (form == null) return;
+            pending.Dequeue();
+            handled.Add(form);
+            next.Value(form);
+        }
+
+        /// <summary>Pumps messages until no answer is pending or the time is up.</summary>
+        public static void Settle(int milliseconds = 5000)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            do Application.DoEvents(); while (pending.Count > 0 && DateTime.Now < end);
+            Application.DoEvents();
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, Members);
+                if (field != null) return (T)field.GetValue(owner);
+                var property = type.GetProperty(name, Members);
+                if (property != null) return (T)property.GetValue(owner);
+            }
+            throw new MissingMemberException(owner.GetType().Name, name);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var method = type.GetMethods(Members).FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+                if (method != null) return method.Invoke(owner, args);
+            }
+            throw new MissingMethodException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Invokes a control's event handler as a click does (the handlers are private).</summary>
+        public static void Click(Control control)
+        {
+            if (control is Button button) button.PerformClick();
+            else Call(control, "OnClick", EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        public static IEnumerable<T> All<T>(Control root) where T : Control =>
+            root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All<Control>(c))).OfType<T>();
+    }
+}
