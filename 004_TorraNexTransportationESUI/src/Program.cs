@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using TorraNex.TransportationES.UI.Forms.DialogForms;
+using TorraNex.TransportationES.UI.Forms;
 using TorraNex.TransportationES.UI.Infrastructure;
 
 namespace TorraNex.TransportationES.UI

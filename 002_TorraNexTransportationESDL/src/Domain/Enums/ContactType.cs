@@ -8,7 +8,9 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
     public enum EblSearchType
     {
         Driver,
-        Sender
+        Sender,
+        Cartable,
+        Vehicle
     }
     /// <summary>
     /// Where a contact came from; the Description attributes are the Persian labels shown to users.
@@ -20,7 +22,19 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("دفترچه تلفن")]
         PhoneBook,
         [Description("ایمپورت شده")]
-        Import
+        Import,
+        [Description("صبا")]
+        Saba,
+        [Description("دفترچه تلفن")]
+        Phonebook,
+        [Description("دستی")]
+        Manual,
+        [Description("شماره تلفن")]
+        PHONE,
+        [Description("بانک آنلاین")]
+        EBLOnline,
+        [Description("بانک آفلاین")]
+        Eblt
     }
 
     public enum ContactViewModelStatus
@@ -30,6 +44,8 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("ارسال شده")]
         Sent,
         [Description("خطا در ارسال")]
-        Error
+        Error,
+        [Description("ارسال نشده")]
+        NotSend
     }
 }

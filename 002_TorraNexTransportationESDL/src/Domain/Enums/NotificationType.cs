@@ -9,5 +9,6 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         DirectPurchase_New_Message,
         PurchaseRequest_FinalConfirm_Message,
         PurchaseRequest_PackingRequest_Message,
+        NewSms,
     }
 }

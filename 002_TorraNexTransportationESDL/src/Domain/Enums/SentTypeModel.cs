@@ -12,7 +12,17 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("ارسال از سیم کارت")]
         GSM_Only,
         [Description("ارسال تبلیغاتی")]
-        Panel
+        Panel,
+        [Description("ارسال از صبا")]
+        Saba,
+        [Description("ارسال با الگو")]
+        Pattern,
+        [Description("ارسال از سیم کارت")]
+        Gsm,
+        [Description("ارسال از سیم کارت")]
+        GSM,
+        [Description("ارسال تکی")]
+        OneToOne
     }
 
     /// <summary>
@@ -38,7 +48,21 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("ارسال شده")]
         Sent = 20,
         [Description("نامعلوم")]
-        UnNown = 100
+        UnNown = 100,
+        [Description("در انتظار ارسال")]
+        WaitForSending,
+        [Description("در انتظار تحویل")]
+        WaitForDeliver,
+        [Description("خطا در ارسال")]
+        SendError,
+        [Description("تحویل داده شده")]
+        Delivered,
+        [Description("شماره در دسترس نیست")]
+        PhoneIsNotAvailable,
+        [Description("دریافت نشده")]
+        NoReceived,
+        [Description("سایر")]
+        Other
     }
     /// <summary>
     /// Says whether a message was sent to a driver or to a sender.
@@ -46,7 +70,12 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
     public enum SmsSenTTypeModel
     {
         Driver,
-        Sender
+        Sender,
+        Panel,
+        Const,
+        PerDriver,
+        VehicleSms,
+        TransportSms
     }
     public enum PatternStatus
     {
@@ -55,6 +84,8 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("تائید شده")]
         Confirm,
         [Description("رد شده")]
-        Reject
+        Reject,
+        [Description("تائید شده")]
+        Approved
     }
 }

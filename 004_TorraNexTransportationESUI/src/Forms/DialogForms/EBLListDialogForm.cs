@@ -15,7 +15,6 @@ using RodaControls;
 using System.Data.Entity;
 using System.Threading.Tasks;
 using TorraNex.TransportationES.UI.Infrastructure;
-using TorraNex.TransportationES.UI.UserControls.DevTextBoxes;
 using Transaction = System.Transactions.Transaction;
 
 namespace TorraNex.TransportationES.UI.Forms.DialogForms

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using TorraNex.TransportationES.DL.Domain.Context;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.Infrastructure;
-using TorraNex.TransportationES.UI.Forms.Infrastructure;
 using TorraNex.TransportationES.UI.Forms.MasterForms;
 using TorraNex.TransportationES.UI.Infrastructure;
 using TorraNex.TransportationES.UI.Properties;

@@ -1,6 +1,7 @@
 namespace TorraNex.TransportationES.UI.Forms.DockForms
 {
     using TorraNex.TransportationES.UI.UserControls;
+    using DevButton = TorraNex.TransportationES.UI.UserControls.DevButton;
 
     partial class PhoneBookListDockForm
     {

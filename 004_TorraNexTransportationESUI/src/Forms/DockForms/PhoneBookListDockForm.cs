@@ -13,7 +13,6 @@ using System.Data.Entity;
 
 namespace TorraNex.TransportationES.UI.Forms.DockForms
 {
-    using TorraNex.TransportationES.UI.Forms.ViewForms;
 
     public partial class PhoneBookListDockForm : MasterForm
     {

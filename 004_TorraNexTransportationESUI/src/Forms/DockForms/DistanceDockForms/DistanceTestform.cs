@@ -1,4 +1,3 @@
-using TorraNex.TransportationES.UI.Helper;
 using System;
 using System.Runtime.Remoting.Services;
 using System.Windows.Forms;

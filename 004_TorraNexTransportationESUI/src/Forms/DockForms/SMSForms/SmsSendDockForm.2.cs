@@ -1,7 +1,6 @@
 using TorraNex.TransportationES.DL.Domain;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.Domain.Enums;
-using TorraNex.TransportationES.DL.Domain.Repository;
 using TorraNex.TransportationES.DL.Infrastructure;
 using TorraNex.TransportationES.DL.SABA.Models;
 using TorraNex.TransportationES.DL.WebServiceProviders.Models;
@@ -9,7 +8,6 @@ using TorraNex.TransportationES.DL.WebServiceProviders.Models.PatternModels;
 using TorraNex.TransportationES.UI.Forms.DialogForms;
 using TorraNex.TransportationES.UI.Forms.MasterForms;
 using TorraNex.TransportationES.UI.Infrastructure;
-using TorraNex.TransportationES.UI.Service;
 using TorraNex.TransportationES.UI.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -24,9 +22,7 @@ using System.Windows.Forms;
 using ContactType = TorraNex.TransportationES.DL.Domain.Enums.ContactType;
 using ExtensionMethod = TorraNex.TransportationES.DL.Infrastructure.ExtensionMethod;
 using Image = System.Drawing.Image;
-using SplashForm = TorraNex.TransportationES.UI.Infrastructure.SplashForm;
 using Timer = System.Windows.Forms.Timer;
-using TorraNex.TransportationES.UI.Infrastructure.SMS;
 
 namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 {
