@@ -105,19 +105,16 @@ namespace TorraNex.TransportationES.UI.Forms
             }
         }
 
-        private void PhoneBookListButton_Click(object sender, EventArgs e) => Open(ShowDockForm<PhoneBookListDockForm>);
         private void EblOfflineListButton_Click(object sender, EventArgs e) => Open(() => ShowDialogForm(new EBLListDialogForm()));
         private void UserButton_Click(object sender, EventArgs e) => Open(ShowDockForm<UserDockForm>);
         private void PermissionButton_Click(object sender, EventArgs e) =>
             Open(() => AddNew((db, p) => new AddPermissionDialogForm(p), new Permission()));
         private void BlackListButton_Click(object sender, EventArgs e) =>
             Open(() => AddNew((db, b) => new AddBlackNumberDialogForm(b, db), new BlackNumber()));
-        private void SendSmsButton_Click(object sender, EventArgs e) => Open(ShowDockForm<SmsSendDockForm>);
         private void smsPatternListButton_Click(object sender, EventArgs e) => Open(ShowDockForm<SmsPatternListDockForm>);
         private void SmsReportButton_Click(object sender, EventArgs e) => Open(ShowDockForm<SmsReportDockForm>);
         private void InboxButton_Click(object sender, EventArgs e) => Open(ShowDockForm<ReceivedSmsDockForm>);
         private void SenderCommisionListButton_Click(object sender, EventArgs e) => Open(ShowDockForm<SenderCommisionListDockForm>);
-        private void EblSabaAccountingReportDailyButton_Click(object sender, EventArgs e) => Open(ShowDockForm<AccountingDailyReportDockForm>);
         private void DriverNeseiehButton_Click(object sender, EventArgs e) => Open(ShowDockForm<NeseiehDriverListDockForm>);
         private void SenderAccountingButton_Click(object sender, EventArgs e) =>
             Open(() => AddNew((db, p) =>

@@ -44,6 +44,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             this.mxSaveButton7 = new TorraNex.TransportationES.UI.UserControls.DevButton.MxSaveButton();
             this.mxSaveButton6 = new TorraNex.TransportationES.UI.UserControls.DevButton.MxSaveButton();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.errorProvider1 = new System.Windows.Forms.ErrorProvider();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -368,5 +369,6 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         private UserControls.MxLabel mxLabel6;
         private UserControls.MxLabel mxLabel7;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.ErrorProvider errorProvider1;
     }
 }
