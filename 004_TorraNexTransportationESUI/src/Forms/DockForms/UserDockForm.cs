@@ -99,6 +99,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms
                 if (!(userBindingSource.Current is User user)) return;
                 if (!Helper.Confirm()) return;
                 _db.Users.Remove(user);
+                _db.SaveChanges();
                 userBindingSource.DataSource = _db.Users.ToList();
             }
             catch (Exception ex)

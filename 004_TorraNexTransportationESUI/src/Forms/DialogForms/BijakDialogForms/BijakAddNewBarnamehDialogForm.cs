@@ -64,6 +64,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms.BijakDialogForms
                     return false;
                 }
 
+                bijakBarnameh.Datetime = rodafrom.SelectedDateTime;
                 return true;
             }
             catch (Exception e)
