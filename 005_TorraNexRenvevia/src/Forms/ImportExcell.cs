@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using TorraNex.Renvevia.Datalayer.Model;
-using TorraNex.Renvevia.Datalayer.UnitOfWork;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -1,7 +1,6 @@
 using TorraNex.Renvevia.Datalayer;
 using TorraNex.Renvevia.Datalayer.ExtenteionMethod;
 using TorraNex.Renvevia.Datalayer.Model;
-using TorraNex.Renvevia.Datalayer.ViewModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;

@@ -14,6 +14,18 @@ namespace TorraNex.Renvevia.Datalayer.Model
         [System.ComponentModel.Description(@"انجام شده")]
         Done = 2,
         [System.ComponentModel.Description(@"لغو شده")]
-        Cancel = 3
+        Cancel = 3,
+        // Names the forms use: the same meaning as a member above keeps its value (and its label,
+        // as ToString may give either name).
+        [System.ComponentModel.Description(@"در انتظار")]
+        NotDone = Waiting,
+        [System.ComponentModel.Description(@"لغو شده")]
+        Canceled = Cancel,
+        // New meanings. History labels a finished task in TaskDialogForm's switches, beside Done,
+        // so it can't share Done's value.
+        [System.ComponentModel.Description(@"در حال انجام")]
+        Doing = 4,
+        [System.ComponentModel.Description(@"انجام شده")]
+        History = 5
     }
 }

@@ -9,6 +9,10 @@ namespace TorraNex.Renvevia.Datalayer.Model
     {
         [Description("ارسال شده")] Sent = 0,
         [Description("تحویل داده شده")] Delivered = 5,
-        [Description("نامعلوم")] None = 10
+        [Description("نامعلوم")] None = 10,
+        // MedianaService's names: the panel's "send" is Sent and "delivered" is Delivered.
+        [Description("ارسال شده")] Success = Sent,
+        [Description("تحویل داده شده")] Received = Delivered,
+        [Description("خطا در ارسال")] Error = 15
     }
 }

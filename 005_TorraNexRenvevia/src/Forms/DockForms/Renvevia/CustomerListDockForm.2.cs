@@ -8,7 +8,6 @@ using TorraNex.Renvevia.Datalayer.ExtenteionMethod;
 using TorraNex.Renvevia.Datalayer.Model;
 using TorraNex.Renvevia.Datalayer.Model.Entites.CustomerDomains;
 using TorraNex.Renvevia.Forms.DialogForm;
-using TorraNex.Renvevia.Forms.DialogForm.AccountDialogForms;
 using TorraNex.Renvevia.Infrastructure;
 using TorraNex.Renvevia.ViewModels;
 using Customer = TorraNex.Renvevia.Datalayer.Model.Entites.CustomerDomains.Customer;

@@ -1,0 +1,90 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using TorraNex.Renvevia.Infrastructure;
+
+namespace TorraNex.Renvevia.Forms
+{
+    /// <summary>
+    /// Base of the dock forms: right-to-left Tahoma look, a shared wait window, Escape closes, and
+    /// the grids' column choices are written to disk when a form closes.
+    /// </summary>
+    public class MasterForm : DevExpress.XtraEditors.XtraForm
+    {
+        public ISharedObject SharedObject => Factory.Resolve<ISharedObject>();
+
+        public MasterForm()
+        {
+            SuspendLayout();
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = Color.White;
+            Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
+            RightToLeft = RightToLeft.Yes;
+            ShowIcon = false;
+            StartPosition = FormStartPosition.CenterScreen;
+            FormClosing += MasterForm_FormClosing;
+            ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// One wait window is shared by all forms. DoEvents lets it paint before the caller's
+        /// blocking work continues.
+        /// </summary>
+        public static Form PleaseWaitForm;
+        private static Label pleaseWaitLabel;
+
+        public void PleasWaitShow(string description = null)
+        {
+            if (PleaseWaitForm == null || PleaseWaitForm.IsDisposed)
+            {
+                pleaseWaitLabel = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+                PleaseWaitForm = new Form
+                {
+                    FormBorderStyle = FormBorderStyle.FixedToolWindow,
+                    StartPosition = FormStartPosition.CenterScreen,
+                    ShowInTaskbar = false,
+                    ControlBox = false,
+                    Size = new Size(260, 90),
+                    RightToLeft = RightToLeft.Yes,
+                    Text = "لطفا منتظر بمانید"
+                };
+                PleaseWaitForm.Controls.Add(pleaseWaitLabel);
+            }
+            pleaseWaitLabel.Text = description ?? "در حال انجام عملیات ...";
+            PleaseWaitForm.TopMost = true;
+            PleaseWaitForm.Show();
+            Application.DoEvents();
+        }
+
+        public void PleasWaitHide()
+        {
+            PleaseWaitForm?.Hide();
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape)
+            {
+                Close();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        private void MasterForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            try
+            {
+                File.WriteAllText(Infrastructure.SharedObject.GridColumnVisibleSettingPath,
+                    JsonConvert.SerializeObject(SharedObject.GridsColumnsVisible));
+            }
+            catch
+            {
+                // A failed write must not keep the form open.
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TorraNex.Renvevia.UserControls
+{
+    /// <summary>
+    /// Colour scheme of MxExAlert.
+    /// </summary>
+    public enum MxExAlertType { Info, Warning, Danger, Success }
+}
