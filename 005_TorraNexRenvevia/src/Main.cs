@@ -11,6 +11,7 @@ using TorraNex.Renvevia.Forms.DialogForm;
 using TorraNex.Renvevia.Forms.DockForms;
 using TorraNex.Renvevia.Forms.DockForms.Renvevia;
 using TorraNex.Renvevia.Infrastructure;
+using TorraNex.Renvevia.Services;
 
 namespace TorraNex.Renvevia
 {
@@ -40,6 +41,8 @@ namespace TorraNex.Renvevia
             MainMenuStrip = menu;
             Controls.Add(menu);
             taskAlertTimer.Tick += (s, e) => ShowDueTaskAlerts();
+            // One instance turns on the notices' markup and right-to-left layout.
+            new NotificationService();
             Load += Main_Load;
         }
 

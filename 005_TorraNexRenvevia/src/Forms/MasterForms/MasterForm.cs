@@ -30,8 +30,8 @@ namespace TorraNex.Renvevia.Forms
         }
 
         /// <summary>
-        /// One wait window is shared by all forms. DoEvents lets it paint before the caller's
-        /// blocking work continues.
+        /// One wait window is shared by all forms (not topmost, so a file dialog opened meanwhile
+        /// stays above it). DoEvents lets it paint before the caller's blocking work continues.
         /// </summary>
         public static Form PleaseWaitForm;
         private static Label pleaseWaitLabel;
@@ -54,7 +54,6 @@ namespace TorraNex.Renvevia.Forms
                 PleaseWaitForm.Controls.Add(pleaseWaitLabel);
             }
             pleaseWaitLabel.Text = description ?? "در حال انجام عملیات ...";
-            PleaseWaitForm.TopMost = true;
             PleaseWaitForm.Show();
             Application.DoEvents();
         }

@@ -42,6 +42,9 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
             // The box doesn't tick itself (the click handler saves the opposite of its state), so
             // it is set again from the customer afterwards.
             FavoriteCheckbox.Click += (s, e) => FavoriteCheckbox.Checked = (SelectedCustomerBindingSource.Current as Customer)?.IsFavorite == true;
+            // The tiles are drawn by a control inside the grid, which gets the right-clicks.
+            foreach (Control control in gridControl1.Controls)
+                control.ContextMenuStrip = contextMenuStrip1;
         }
 
         private void CustomerListDockForm_Load(object sender, EventArgs e)
@@ -77,7 +80,9 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
         {
             try
             {
-                var customer = customerBindingSource.Current as Customer;
+                // Read from the list: Mono's Current throws while a new list is being bound.
+                var position = customerBindingSource.Position;
+                var customer = position >= 0 && position < customerBindingSource.List.Count ? customerBindingSource.List[position] as Customer : null;
                 SelectedCustomerBindingSource.DataSource = (object)customer ?? typeof(Customer);
                 FavoriteCheckbox.Checked = customer?.IsFavorite == true;
                 customerTaskBindingSource.DataSource = customer?.CustomerTasks.OrderByDescending(p => p.TaskDate).ToList() ?? new List<CustomerTask>();

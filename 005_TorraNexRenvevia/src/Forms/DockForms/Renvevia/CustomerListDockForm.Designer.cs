@@ -19,6 +19,7 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
             DevExpress.XtraGrid.Views.Tile.TileViewItemElement tileViewItemElement6 = new DevExpress.XtraGrid.Views.Tile.TileViewItemElement();
             DevExpress.Utils.CheckContextButton checkContextButton1 = new DevExpress.Utils.CheckContextButton();
             DevExpress.Utils.CheckContextButton checkContextButton2 = new DevExpress.Utils.CheckContextButton();
+            Janus.Windows.GridEX.GridEXLayout mxGridExJanus2_DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout();
             this.customerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.SelectedCustomerBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.customerTaskBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -487,6 +488,17 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
             // 
             this.mxGridExJanus2.AllowEdit = Janus.Windows.GridEX.InheritableBoolean.False;
             this.mxGridExJanus2.DataSource = this.customerTaskBindingSource;
+            // The edit button and four columns; the task's other properties stay hidden.
+            mxGridExJanus2_DesignTimeLayout.LayoutString = "<GridEXLayoutData><RootTable><Columns>" +
+                "<Column0><Key>Edit</Key><ColumnType>Button</ColumnType><ButtonText>ویرایش</ButtonText><Caption></Caption></Column0><Column1><Key>TaskDateStr</Key><Caption>تاریخ</Caption></Column1><Column2><Key>TaskTitle</Key><Caption>عنوان</Caption></Column2><Column3><Key>CustomerTaskStatusStr</Key><Caption>وضعیت</Caption></Column3><Column4><Key>ResultStr</Key><Caption>نتیجه</Caption></Column4>" +
+                "<Column5><Key>Id</Key><Visible>False</Visible></Column5><Column6><Key>Description</Key><Visible>False</Visible></Column6><Column7><Key>CreationTimeStr</Key><Visible>False</Visible></Column7>" +
+                "<Column8><Key>CreationTime</Key><Visible>False</Visible></Column8><Column9><Key>Deleted</Key><Visible>False</Visible></Column9><Column10><Key>CustomerFullName</Key><Visible>False</Visible></Column10>" +
+                "<Column11><Key>CustomerPhone</Key><Visible>False</Visible></Column11><Column12><Key>CustomerProvince</Key><Visible>False</Visible></Column12><Column13><Key>CustomerGroup</Key><Visible>False</Visible></Column13>" +
+                "<Column14><Key>CustomerOfficeTelphone</Key><Visible>False</Visible></Column14><Column15><Key>TaskDate</Key><Visible>False</Visible></Column15><Column16><Key>CustomerTaskStatus</Key><Visible>False</Visible></Column16>" +
+                "<Column17><Key>Result</Key><Visible>False</Visible></Column17><Column18><Key>IsNotification</Key><Visible>False</Visible></Column18><Column19><Key>IsNotificationStr</Key><Visible>False</Visible></Column19>" +
+                "<Column20><Key>NotifyShowed</Key><Visible>False</Visible></Column20><Column21><Key>TaskNotifyShowDate</Key><Visible>False</Visible></Column21><Column22><Key>TaskDone</Key><Visible>False</Visible></Column22>" +
+                "</Columns></RootTable></GridEXLayoutData>";
+            this.mxGridExJanus2.DesignTimeLayout = mxGridExJanus2_DesignTimeLayout;
             this.mxGridExJanus2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mxGridExJanus2.Name = "mxGridExJanus2";
             this.mxGridExJanus2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

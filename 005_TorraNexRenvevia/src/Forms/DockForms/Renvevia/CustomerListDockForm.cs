@@ -507,6 +507,7 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
                 PleasWaitShow(null);
 
                mxGridExJanus1.ExportData(ExportMode.AllRowsAndAllColumns, "گزارش مشتریان");
+               PleasWaitHide();
 
 
 
