@@ -30,14 +30,15 @@ namespace DevExpress.Utils.Design {
     /// The settings of a WinForms project, kept as applicationSettings (section
     /// DevExpress.LookAndFeel.Design.AppSettings) in its App.config: Initialize reads them, Apply writes them back
     /// through the IDE's text document of the file. HasChanges compares them with what was read or written last.
+    /// Skin and Palette are null until Initialize.
     /// </summary>
     public class WinFormsSettingsViewController : BindableObject {
         const string SectionName = "DevExpress.LookAndFeel.Design.AppSettings";
         const string XmlDeclaration = "<?xml version=\"1.0\" encoding=\"utf-8\"?>";
         readonly IServiceContainer serviceContainer;
         Dictionary<string, string> applied = new Dictionary<string, string>();
-        SkinItem skin = DefaultWinFormsProjectSettings.Skin;
-        PaletteItem palette = DefaultWinFormsProjectSettings.Skin.Palettes.GetDefaultPalette();
+        SkinItem skin;
+        PaletteItem palette;
         bool useDirectX, useTouchUI, registerBonusSkins, registerUserSkins;
         float touchScaleFactor = 1;
         FontBehaviorType fontBehavior = DefaultWinFormsProjectSettings.FontBehavior;

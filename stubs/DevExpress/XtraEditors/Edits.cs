@@ -98,6 +98,7 @@ namespace DevExpress.XtraEditors
     public class PopupGalleryEdit : ComboBox
     {
         object editValue;
+        bool loading;
 
         public PopupGalleryEdit()
         {
@@ -119,11 +120,13 @@ namespace DevExpress.XtraEditors
         /// <summary>Lists the items of the gallery's visible groups and chooses the one whose Value is EditValue.</summary>
         void LoadItems()
         {
+            loading = true;
             BeginUpdate();
             Items.Clear();
             Items.AddRange(Properties.Gallery.Groups.Where(g => g.Visible).SelectMany(g => g.Items).ToArray());
             SelectedItem = Items.Cast<GalleryItem>().FirstOrDefault(i => Equals(i.Value, editValue));
             EndUpdate();
+            loading = false;
         }
 
         protected override void OnDropDown(EventArgs e)
@@ -132,11 +135,13 @@ namespace DevExpress.XtraEditors
             base.OnDropDown(e);
         }
 
-        protected override void OnSelectionChangeCommitted(EventArgs e)
+        /// <summary>An item the user chooses becomes the EditValue.</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            editValue = ((GalleryItem)SelectedItem)?.Value;
+            base.OnSelectedIndexChanged(e);
+            if (loading || SelectedItem == null) return;
+            editValue = ((GalleryItem)SelectedItem).Value;
             EditValueChanged?.Invoke(this, e);
-            base.OnSelectionChangeCommitted(e);
         }
     }
 

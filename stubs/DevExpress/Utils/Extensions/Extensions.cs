@@ -11,17 +11,27 @@ namespace DevExpress.Utils.Extensions
     {
         /// <summary>
         /// Binds the control's property to the data member of the source. Parse turns the control's value into the
-        /// member's type, format the member's value into the control's; a read-only member is shown, never written.
+        /// member's type, format the member's value into the control's. A read-only member, and Enabled (which also
+        /// follows the control's parent), are shown, never written. The control shows each PropertyChanged of the
+        /// source, without writing back what it is shown.
         /// </summary>
         public static Binding Bind(this Control control, object dataSource, string propertyName, string dataMember,
             ConvertEventHandler parse = null, ConvertEventHandler format = null)
         {
             bool readOnly = TypeDescriptor.GetProperties(dataSource)[dataMember].IsReadOnly;
-            var binding = new Binding(propertyName, dataSource, dataMember, true,
-                readOnly ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnPropertyChanged);
+            DataSourceUpdateMode mode = readOnly || propertyName == nameof(Control.Enabled) ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnPropertyChanged;
+            var binding = new Binding(propertyName, dataSource, dataMember, true, mode);
             if (parse != null) binding.Parse += parse;
             if (format != null) binding.Format += format;
             control.DataBindings.Add(binding);
+            if (dataSource is INotifyPropertyChanged source)
+                source.PropertyChanged += (s, e) =>
+                {
+                    if (!e.TargetPropertyIs(dataMember)) return;
+                    binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    binding.ReadValue();
+                    binding.DataSourceUpdateMode = mode;
+                };
             return binding;
         }
     }

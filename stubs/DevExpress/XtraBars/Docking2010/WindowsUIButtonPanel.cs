@@ -15,6 +15,7 @@ namespace DevExpress.XtraBars.Docking2010
         public WindowsUIButtonPanel()
         {
             FlowDirection = FlowDirection.RightToLeft;
+            WrapContents = false;
             Buttons = new WindowsUIButtonCollection(this);
         }
 
@@ -30,7 +31,7 @@ namespace DevExpress.XtraBars.Docking2010
         /// <summary>Shows the button, the first one rightmost.</summary>
         internal void AddButton(WindowsUIButton button)
         {
-            var control = new Button { Text = button.Properties.Caption, AutoSize = true, FlatStyle = FlatStyle.Flat, Margin = new Padding(ButtonInterval / 2, 0, 0, 0), Visible = button.Properties.Visible };
+            var control = new Button { Text = button.Properties.Caption, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlatStyle = FlatStyle.Flat, Margin = new Padding(0, 0, ButtonInterval / 2, 0), Visible = button.Properties.Visible };
             button.Properties.VisibleChanged += (s, e) => control.Visible = button.Properties.Visible;
             control.Click += (s, e) => ButtonClick?.Invoke(this, new ButtonEventArgs(button));
             control.MouseEnter += (s, e) => ToolTipController?.ToolTip.SetToolTip(control, button.ToolTip);
