@@ -63,13 +63,11 @@ namespace DevExpress.XtraBars.Docking2010
             int width, bool enabled, SuperToolTip superTip, bool useCaption, bool isSeparator, bool visible, object tag, int groupIndex, bool isLeft)
         {
             Properties = new BaseButtonProperties { Caption = caption, Visible = visible };
-            ImageOptions = imageOptions;
             ToolTip = toolTip;
             SuperTip = superTip;
         }
 
         public BaseButtonProperties Properties { get; }
-        public WindowsUIButtonImageOptions ImageOptions { get; }
         public string ToolTip { get; }
         public SuperToolTip SuperTip { get; }
     }

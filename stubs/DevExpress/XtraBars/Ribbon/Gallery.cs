@@ -33,9 +33,8 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class GalleryControlGallery : BaseGallery
     {
-        public GalleryControlGallery(GalleryControl owner) { Owner = owner; }
+        public GalleryControlGallery(GalleryControl owner) { }
 
-        public GalleryControl Owner { get; }
         public bool AllowFilter { get; set; }
         public bool FixedImageSize { get; set; }
         public Size ImageSize { get; set; } = new Size(32, 32);
@@ -73,9 +72,8 @@ namespace DevExpress.XtraBars.Ribbon
     {
         Image svgDrawn;
 
-        public GalleryItemImageOptions(GalleryItem item) { Item = item; }
+        public GalleryItemImageOptions(GalleryItem item) { }
 
-        public GalleryItem Item { get; }
         public Image Image { get; set; }
         public SvgImage SvgImage { get; set; }
 
