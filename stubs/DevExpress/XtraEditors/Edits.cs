@@ -13,6 +13,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
+    /// <summary>An editor of a value shown as text; EditValue follows the text.</summary>
     public class BaseEdit : TextBox
     {
         object editValue;
