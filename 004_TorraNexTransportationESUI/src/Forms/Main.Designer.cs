@@ -87,7 +87,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // EblOfflineListButton
             // 
-            this.EblOfflineListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.EblOfflineListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.EblOfflineListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.EblOfflineListButton.Location = new System.Drawing.Point(692, 8);
@@ -100,7 +99,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // PermissionButton
             // 
-            this.PermissionButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.PermissionButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.PermissionButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.PermissionButton.Location = new System.Drawing.Point(542, 8);
@@ -113,7 +111,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // UserButton
             // 
-            this.UserButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.UserButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.UserButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.UserButton.Location = new System.Drawing.Point(392, 8);
@@ -126,7 +123,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // BlackListButton
             // 
-            this.BlackListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.BlackListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.BlackListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.BlackListButton.Location = new System.Drawing.Point(242, 8);
@@ -151,7 +147,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // smsPatternListButton
             // 
-            this.smsPatternListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.smsPatternListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.smsPatternListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.smsPatternListButton.Location = new System.Drawing.Point(692, 8);
@@ -164,7 +159,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // SmsReportButton
             // 
-            this.SmsReportButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SmsReportButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SmsReportButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SmsReportButton.Location = new System.Drawing.Point(542, 8);
@@ -177,7 +171,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // InboxButton
             // 
-            this.InboxButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.InboxButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.InboxButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.InboxButton.Location = new System.Drawing.Point(392, 8);
@@ -202,7 +195,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // SenderCommisionListButton
             // 
-            this.SenderCommisionListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SenderCommisionListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SenderCommisionListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SenderCommisionListButton.Location = new System.Drawing.Point(842, 8);
@@ -215,7 +207,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // SenderAccountingButton
             // 
-            this.SenderAccountingButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SenderAccountingButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SenderAccountingButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SenderAccountingButton.Location = new System.Drawing.Point(542, 8);
@@ -228,7 +219,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // DriverNeseiehButton
             // 
-            this.DriverNeseiehButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.DriverNeseiehButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.DriverNeseiehButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.DriverNeseiehButton.Location = new System.Drawing.Point(392, 8);
@@ -252,7 +242,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // SettingButton
             // 
-            this.SettingButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SettingButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SettingButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SettingButton.Location = new System.Drawing.Point(842, 8);
@@ -265,7 +254,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // ChangePasswordButton
             // 
-            this.ChangePasswordButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.ChangePasswordButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ChangePasswordButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.ChangePasswordButton.Location = new System.Drawing.Point(692, 8);
@@ -290,7 +278,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // bijakSenderButton
             // 
-            this.bijakSenderButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.bijakSenderButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.bijakSenderButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.bijakSenderButton.Location = new System.Drawing.Point(842, 8);
@@ -303,7 +290,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // BijakDriverButton
             // 
-            this.BijakDriverButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.BijakDriverButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.BijakDriverButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.BijakDriverButton.Location = new System.Drawing.Point(692, 8);
@@ -316,7 +302,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // bijakBarnameListButton
             // 
-            this.bijakBarnameListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.bijakBarnameListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.bijakBarnameListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.bijakBarnameListButton.Location = new System.Drawing.Point(542, 8);
