@@ -9,10 +9,7 @@ using TorraNex.Renvevia.Datalayer;
 using TorraNex.Renvevia.Datalayer.ExtenteionMethod;
 using TorraNex.Renvevia.Datalayer.Model.Entites.CustomerDomains;
 using TorraNex.Renvevia.Forms.DialogForm;
-using TorraNex.Renvevia.Forms.DialogForm.AccountDialogForms;
-using TorraNex.Renvevia.Forms.DialogForm.BankDialogForms;
 using TorraNex.Renvevia.Infrastructure;
-using TorraNex.Renvevia.Resources.Commons;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -510,6 +507,7 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
                 PleasWaitShow(null);
 
                mxGridExJanus1.ExportData(ExportMode.AllRowsAndAllColumns, "گزارش مشتریان");
+               PleasWaitHide();
 
 
 
