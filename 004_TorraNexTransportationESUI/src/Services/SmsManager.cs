@@ -258,7 +258,7 @@ namespace TorraNex.TransportationES.UI.Services
                                     NotificationType = NotificationType.NewSms,
                                     Permission = "",
                                     RegisterDate = DateTime.Now,
-                                    Title = $"پیامک جدید از {(string.IsNullOrEmpty(receviedMessage.SenderName) ? number : $"{receviedMessage.SenderName}:{receviedMessage.SenderNumer}")} => Panel" ,
+                                    Title = $"پیامک جدید از {(string.IsNullOrEmpty(receviedMessage.SenderName) ? receviedMessage.SenderNumer : $"{receviedMessage.SenderName}:{receviedMessage.SenderNumer}")} => Panel" ,
                                     Description = kSms.Message
                                 });
                             db.ReceivedSms.Add(receviedMessage);

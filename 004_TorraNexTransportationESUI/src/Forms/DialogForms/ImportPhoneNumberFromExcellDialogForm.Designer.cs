@@ -28,6 +28,8 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.fileNameTextbox = new TorraNex.TransportationES.UI.UserControls.MxTextBox();
             this.mxLabel1 = new TorraNex.TransportationES.UI.UserControls.MxLabel();
             this.mxSaveButton1 = new TorraNex.TransportationES.UI.UserControls.DevButton.MxSaveButton();
@@ -320,6 +322,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             // openFileDialog1
             // 
             this.openFileDialog1.FileName = "فایل اکسل";
+            this.errorProvider1.ContainerControl = this;
             // 
             // ImportPhoneNumberFromExcellDialogForm
             // 
@@ -368,5 +371,6 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         private UserControls.MxLabel mxLabel6;
         private UserControls.MxLabel mxLabel7;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.ErrorProvider errorProvider1;
     }
 }

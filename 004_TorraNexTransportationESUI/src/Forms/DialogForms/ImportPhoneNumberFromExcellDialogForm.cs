@@ -73,7 +73,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                 // Interop sheet indices are 1-based, so this is the first sheet.
                 xlWorkSheet = xlWorkBook.Sheets[1];
                 range = xlWorkSheet.UsedRange;
-                int rcount = range.Count;
+                int rcount = range.Rows.Count;
                
                 this.progressBar1.Value = 0;
                 this.progressBar1.Maximum = rcount;
@@ -87,35 +87,35 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                 await Task.Run(() => range = xlWorkSheet.UsedRange, token);
                 var task1 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min, group, token);
+                    Proccess(task1Min, group + 1, token);
                 }, token);
                 var task2 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min + group + 1, group * 2, token);
+                    Proccess(task1Min + group, group * 2 + 1, token);
                 }, token);
                 var task3 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min + ((group * 2) + 1), group * 3, token);
+                    Proccess(task1Min + (group * 2), group * 3 + 1, token);
                 }, token);
                 var task4 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min + ((group * 3) + 1), group * 4, token);
+                    Proccess(task1Min + (group * 3), group * 4 + 1, token);
                 }, token);
                 var task5 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min + ((group * 4) + 1), group * 5, token);
+                    Proccess(task1Min + (group * 4), group * 5 + 1, token);
                 }, token);
                 var task6 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min + ((group * 5) + 1), group * 6, token);
+                    Proccess(task1Min + (group * 5), group * 6 + 1, token);
                 }, token);
                 var task7 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min + ((group * 6) + 1), group * 7, token);
+                    Proccess(task1Min + (group * 6), group * 7 + 1, token);
                 }, token);
                 var task8 = Task.Factory.StartNew(() =>
                 {
-                    Proccess(task1Min + ((group * 7) + 1), rcount, token);
+                    Proccess(task1Min + (group * 7), rcount, token);
                 }, token);
 
                 // A failure in any task is rethrown at its await. Cancellation ends up in the
@@ -128,6 +128,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                 await task6;
                 await task7;
                 await task8;
+                if (!token.IsCancellationRequested) DialogResult = DialogResult.OK;
 
             }
             catch (OperationCanceledException)
@@ -173,7 +174,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                 if (number.ValidatePhoneNumber() && !string.IsNullOrEmpty(strPhone))
                 {
 
-                    this.contactViewModels.Add(new ViewModels.ContactViewModel()
+                    lock (progressBar1) this.contactViewModels.Add(new ViewModels.ContactViewModel()
                     {
                         ContactName = Name,
                         ContactType = ContactType.PHONE,

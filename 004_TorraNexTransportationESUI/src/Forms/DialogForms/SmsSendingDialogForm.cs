@@ -72,6 +72,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms {
                         // caller's list, flagged NotSend.
                         if (response.Status < 4) {
                             if (contactViewModel != null) contactViewModel.ContactViewModelStatus = DL.Domain.Enums.ContactViewModelStatus.NotSend;
+                            detail.SmsMessageStatus = DL.Domain.Enums.SmsMessageStatus.SendError;
                         }
                         else {
                             detail.SmsServerId = response.Result;

@@ -1,7 +1,6 @@
 using TorraNex.TransportationES.DL.Domain;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.Domain.Enums;
-using TorraNex.TransportationES.DL.Domain.Repository;
 using TorraNex.TransportationES.DL.Infrastructure;
 using TorraNex.TransportationES.DL.SABA.Models;
 using TorraNex.TransportationES.DL.WebServiceProviders.Models;
@@ -9,7 +8,6 @@ using TorraNex.TransportationES.DL.WebServiceProviders.Models.PatternModels;
 using TorraNex.TransportationES.UI.Forms.DialogForms;
 using TorraNex.TransportationES.UI.Forms.MasterForms;
 using TorraNex.TransportationES.UI.Infrastructure;
-using TorraNex.TransportationES.UI.Service;
 using TorraNex.TransportationES.UI.ViewModels;
 using System;
 using System.Collections.Generic;
@@ -24,9 +22,7 @@ using System.Windows.Forms;
 using ContactType = TorraNex.TransportationES.DL.Domain.Enums.ContactType;
 using ExtensionMethod = TorraNex.TransportationES.DL.Infrastructure.ExtensionMethod;
 using Image = System.Drawing.Image;
-using SplashForm = TorraNex.TransportationES.UI.Infrastructure.SplashForm;
 using Timer = System.Windows.Forms.Timer;
-using TorraNex.TransportationES.UI.Infrastructure.SMS;
 
 namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 {
@@ -271,7 +267,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
                                    ? panel_SendDateRoda.SelectedDateTime
                                    : DateTime.Now,
                     SmsId = int.Parse(SmsIdTextbox),
-                    SmsSendType = SmsSendType.Saba,
+                    SmsSendType = SmsSendType.Pattern,
                     Token = tokenTextbox.Text.Trim().Replace(" ", "_"),
                     Token2 = token2Textbox.Text.Trim().Replace(" ", "_"),
                     Token3 = token3Textbox.Text.Trim().Replace(" ", "_"),
@@ -400,7 +396,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
             {
                 gsm_totalSendListCountLabel.Text = panel_totalSendListCountLabel.Text = totalContactLabel.Text = contacts.Count().ToString();
                 gsm_EblTotalLabel.Text = panel_EblTotalLabel.Text = totalEblLabel.Text = contacts.Where(p => p.ContactType == ContactType.Saba).Count().ToString();
-                gsm_phonebookCountLabel.Text = panel_phonebookCountLabel.Text = totalPhonebookLabel.Text = contacts.Where(p => p.ContactType == ContactType.Phonebook).Count().ToString();
+                gsm_phonebookCountLabel.Text = panel_phonebookCountLabel.Text = totalPhonebookLabel.Text = contacts.Where(p => p.ContactType == ContactType.PhoneBook).Count().ToString();
 
                 CalcTotalPrice();
                 contactViewModelBindingSource.ResetBindings(true);
@@ -414,7 +410,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
                 // The divisor is smsDefaultLength and 1 is always added, so an exact multiple is
                 // billed one part more: with length 70, 69 characters gives 1 part, 70 gives 2 and
                 // 140 gives 3. The length is read from the message box of the current send type.
-                var smsCount = ((SmsSendType == SmsSendType.Saba
+                var smsCount = ((SmsSendType == SmsSendType.Pattern
                                      ? smsTexttextbox.TextLength
                                      : SmsSendType == SmsSendType.Panel
                                          ? panel_smsTextbox.TextLength
@@ -591,12 +587,12 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
                 if (frm.ShowDialog() != DialogResult.OK)
                     return;
                 // Duplicate phone numbers within the imported sheet are dropped, keeping the
-                // first. Numbers already in the contacts list are not checked against.
+                // first; each number then passes the same checks as any other source.
                 var contactViewModels = frm.contactViewModels.GroupBy(p => p.PhoneNumber).Select(p => p.First())
                                                .ToList();
-                // The totals labels are not refreshed here, so cost and counts stay stale until
-                // RefreshTotalContacts runs again.
-                contacts.AddRange(contactViewModels);
+                // Blacklisted, invalid and already listed numbers are skipped, and the totals
+                // and cost are refreshed once at the end.
+                contactViewModels.ForEach(p => AddToContactList(p, false)); RefreshTotalContacts();
                 contactViewModelBindingSource.ResetBindings(true);
             }
             catch (Exception exception)

@@ -15,7 +15,6 @@ using RodaControls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Deployment.Application;
 using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
@@ -98,9 +97,9 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 				}
 				else
 				{
-					// The test send through the panel goes to the number in TestSendTextbox, not
-					// to the validated panel_TestnumberTextbox.
-					SmsPanelReturnModel<bool> result = smsManager.SendFromPanel(senderNumberCombo.Text, panel_smsTextbox.Text, TestSendTextbox.Text);
+					// The test send through the panel goes to the number just validated in
+					// panel_TestnumberTextbox.
+					SmsPanelReturnModel<bool> result = smsManager.SendFromPanel(senderNumberCombo.Text, panel_smsTextbox.Text, panel_TestnumberTextbox.Text);
 					if (result.Result)
 					{
 						Helper.ShowInfo("با موفقیت ارسال شد");
@@ -200,7 +199,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 					Helper.ShowInfo("با موفقیت ارسال شد");
 					if (Helper.Confirm("فرم پاکسازی شود ؟"))
 					{
-						ResetForm(all: true);
+						ResetForm(emptyToken: true);
 					}
 				}
 				else
@@ -280,10 +279,10 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 					Helper.ShowError("متن پیام را وارد کنید");
 					return;
 				}
-				// The number of messages already sent today through the modem is the bound here;
-				// more recipients than that only warns that the operator may block the SIM and
-				// lets the user continue.
-				int num = await smsManager.GetGsmSentSmsToday();
+				// What is left of the daily maximum (ModemGsmMaxSendPerDay less the messages sent
+				// today through the modem) is the bound here; more recipients than that only warns
+				// that the operator may block the SIM and lets the user continue.
+				int.TryParse(Helper.GetSetting(AppSettingKey.ModemGsmMaxSendPerDay), out var num); num -= await smsManager.GetGsmSentSmsToday();
 				if (contactViewModel.Count() > num && !Helper.Confirm("تعداد ارسال بیشتر از حداکثر مجاز میباشد - امکان مسدود کردن سیم کارت توسط اپراتور وجود دارد  آیا ادامه میدهید ؟"))
 				{
 					return;
@@ -324,7 +323,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 					Helper.ShowInfo("با موفقیت ارسال شد");
 					if (Helper.Confirm("فرم پاکسازی شود ؟"))
 					{
-						ResetForm(all: true);
+						ResetForm(emptyToken: true);
 					}
 				}
 				else

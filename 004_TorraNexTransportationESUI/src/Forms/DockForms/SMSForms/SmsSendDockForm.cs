@@ -4,31 +4,21 @@ using DevComponents.WinForms.Drawing;
 using TorraNex.TransportationES.DL.Domain.Context;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.Domain.Enums;
-using TorraNex.TransportationES.DL.Domain.Models;
 using TorraNex.TransportationES.DL.Infrastructure;
 using TorraNex.TransportationES.DL.WebServiceProviders;
-using TorraNex.TransportationES.DL.WebServiceProviders.Models.SendModels;
 using TorraNex.TransportationES.UI.Forms.DialogForms;
 using TorraNex.TransportationES.UI.Forms.MasterForms;
 using TorraNex.TransportationES.UI.Infrastructure;
-using TorraNex.TransportationES.UI.Reports.Forms;
-using TorraNex.TransportationES.UI.Reports.Models;
-using TorraNex.TransportationES.UI.Repository;
 using TorraNex.TransportationES.UI.Services;
 using TorraNex.TransportationES.UI.UserControls;
 using TorraNex.TransportationES.UI.UserControls.DevButton;
 using TorraNex.TransportationES.UI.ViewModels;
-using TorraNex.TransportationES.UI.ViewModels.Repositories;
-using TorraNex.TransportationES.UI.ViewModels.SmsPanels;
-using TorraNex.TransportationES.UI.ViewModels.SmsPattern;
-using TorraNex.TransportationES.UI.ViewModels.WebServiceProviders;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Windows.Input;
 
 namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 {
@@ -42,7 +32,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         private int smsDefaultLength;
         private int totalSmsCost;
         private long totalCreadit;
-        private SmsSendType SmsSendType;
+        private SmsSendType SmsSendType = SmsSendType.Pattern;
         private SmsSenTTypeModel SenTTypeModel;
         public DateTime? EblFromDate { get; set; }
         public DateTime? EblToDate { get; set; }
@@ -485,7 +475,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 
         private async void toolStripButton1_Click(object sender, EventArgs e)
         {
-            await LoadFromEbl();
+            await LoadFromEbl(EblSearchType.Cartable);
         }
     }
 }
