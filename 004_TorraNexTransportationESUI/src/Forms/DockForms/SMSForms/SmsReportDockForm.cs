@@ -131,7 +131,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         {
             try
             {
-                if (!(smsMessageBindingSource.Current is SmsMessage messageTemplate))
+                if (smsMessageBindingSource.Position < 0 || !(smsMessageBindingSource.Current is SmsMessage messageTemplate))
                 {
                     return;
                 }

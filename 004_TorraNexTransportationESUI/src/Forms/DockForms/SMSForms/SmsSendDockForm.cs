@@ -219,11 +219,11 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
                 }
 
 
-                // Only approved patterns from the web service are offered; the default pattern is
-                // then picked from the local table, so it is selected only if the combo matches
-                // that object.
+                // Only approved patterns from the web service are offered; the one named like the
+                // default pattern of the local table is selected, else the first, so the combo
+                // shows the pattern that a send uses.
                 smsPatternBindingSource.DataSource = (await webServiceProvider.GetPatterns(TorraNex.TransportationES.UI.Infrastructure.Helper.GetSetting(AppSettingKey.ApiKey))).Where(p => p.PatternStatus == PatternStatus.Approved).ToList();
-                patternCombo.SelectedItem = db.SmsPatterns.FirstOrDefault(p => p.IsDefault);
+                patternCombo.SelectedItem = smsPatternBindingSource.List.Cast<TorraNex.TransportationES.DL.WebServiceProviders.Models.PatternModels.PatternViewModel>().FirstOrDefault(p => p.Name == db.SmsPatterns.FirstOrDefault(d => d.IsDefault)?.Name) ?? smsPatternBindingSource.Current;
 
                 var panelUserName = TorraNex.TransportationES.UI.Infrastructure.Helper.GetSetting(AppSettingKey.PanelUserName);
 
