@@ -30,19 +30,16 @@ namespace TorraNex.TransportationES.UI.Forms
         {
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.BaseInformationribbonTabItem = new System.Windows.Forms.TabPage();
-            this.PhoneBookListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.EblOfflineListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.PermissionButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.UserButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.BlackListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.PayamakTab = new System.Windows.Forms.TabPage();
-            this.SendSmsButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.smsPatternListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.SmsReportButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.InboxButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.AccountingTab = new System.Windows.Forms.TabPage();
             this.SenderCommisionListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
-            this.EblSabaAccountingReportDailyButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.SenderAccountingButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.DriverNeseiehButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.SettingribbonTabItem = new System.Windows.Forms.TabPage();
@@ -77,7 +74,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // BaseInformationribbonTabItem
             // 
-            this.BaseInformationribbonTabItem.Controls.Add(this.PhoneBookListButton);
             this.BaseInformationribbonTabItem.Controls.Add(this.EblOfflineListButton);
             this.BaseInformationribbonTabItem.Controls.Add(this.PermissionButton);
             this.BaseInformationribbonTabItem.Controls.Add(this.UserButton);
@@ -89,22 +85,8 @@ namespace TorraNex.TransportationES.UI.Forms
             this.BaseInformationribbonTabItem.Text = "اطلاعات پایه";
             this.BaseInformationribbonTabItem.UseVisualStyleBackColor = true;
             // 
-            // PhoneBookListButton
-            // 
-            this.PhoneBookListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.PhoneBookListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.PhoneBookListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.PhoneBookListButton.Location = new System.Drawing.Point(842, 8);
-            this.PhoneBookListButton.Name = "PhoneBookListButton";
-            this.PhoneBookListButton.Size = new System.Drawing.Size(140, 58);
-            this.PhoneBookListButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
-            this.PhoneBookListButton.TabIndex = 0;
-            this.PhoneBookListButton.Text = "دفترچه تلفن";
-            this.PhoneBookListButton.Click += new System.EventHandler(this.PhoneBookListButton_Click);
-            // 
             // EblOfflineListButton
             // 
-            this.EblOfflineListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.EblOfflineListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.EblOfflineListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.EblOfflineListButton.Location = new System.Drawing.Point(692, 8);
@@ -117,7 +99,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // PermissionButton
             // 
-            this.PermissionButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.PermissionButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.PermissionButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.PermissionButton.Location = new System.Drawing.Point(542, 8);
@@ -130,7 +111,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // UserButton
             // 
-            this.UserButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.UserButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.UserButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.UserButton.Location = new System.Drawing.Point(392, 8);
@@ -143,7 +123,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // BlackListButton
             // 
-            this.BlackListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.BlackListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.BlackListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.BlackListButton.Location = new System.Drawing.Point(242, 8);
@@ -156,7 +135,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // PayamakTab
             // 
-            this.PayamakTab.Controls.Add(this.SendSmsButton);
             this.PayamakTab.Controls.Add(this.smsPatternListButton);
             this.PayamakTab.Controls.Add(this.SmsReportButton);
             this.PayamakTab.Controls.Add(this.InboxButton);
@@ -167,22 +145,8 @@ namespace TorraNex.TransportationES.UI.Forms
             this.PayamakTab.Text = "اعـــلام بار";
             this.PayamakTab.UseVisualStyleBackColor = true;
             // 
-            // SendSmsButton
-            // 
-            this.SendSmsButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.SendSmsButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.SendSmsButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.SendSmsButton.Location = new System.Drawing.Point(842, 8);
-            this.SendSmsButton.Name = "SendSmsButton";
-            this.SendSmsButton.Size = new System.Drawing.Size(140, 58);
-            this.SendSmsButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
-            this.SendSmsButton.TabIndex = 0;
-            this.SendSmsButton.Text = "صدور اعلام بار";
-            this.SendSmsButton.Click += new System.EventHandler(this.SendSmsButton_Click);
-            // 
             // smsPatternListButton
             // 
-            this.smsPatternListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.smsPatternListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.smsPatternListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.smsPatternListButton.Location = new System.Drawing.Point(692, 8);
@@ -195,7 +159,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // SmsReportButton
             // 
-            this.SmsReportButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SmsReportButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SmsReportButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SmsReportButton.Location = new System.Drawing.Point(542, 8);
@@ -208,7 +171,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // InboxButton
             // 
-            this.InboxButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.InboxButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.InboxButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.InboxButton.Location = new System.Drawing.Point(392, 8);
@@ -222,7 +184,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // AccountingTab
             // 
             this.AccountingTab.Controls.Add(this.SenderCommisionListButton);
-            this.AccountingTab.Controls.Add(this.EblSabaAccountingReportDailyButton);
             this.AccountingTab.Controls.Add(this.SenderAccountingButton);
             this.AccountingTab.Controls.Add(this.DriverNeseiehButton);
             this.AccountingTab.Location = new System.Drawing.Point(4, 22);
@@ -234,7 +195,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // SenderCommisionListButton
             // 
-            this.SenderCommisionListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SenderCommisionListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SenderCommisionListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SenderCommisionListButton.Location = new System.Drawing.Point(842, 8);
@@ -245,22 +205,8 @@ namespace TorraNex.TransportationES.UI.Forms
             this.SenderCommisionListButton.Text = "مبلغ بارگیری فرستنده ها";
             this.SenderCommisionListButton.Click += new System.EventHandler(this.SenderCommisionListButton_Click);
             // 
-            // EblSabaAccountingReportDailyButton
-            // 
-            this.EblSabaAccountingReportDailyButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.EblSabaAccountingReportDailyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.EblSabaAccountingReportDailyButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.EblSabaAccountingReportDailyButton.Location = new System.Drawing.Point(692, 8);
-            this.EblSabaAccountingReportDailyButton.Name = "EblSabaAccountingReportDailyButton";
-            this.EblSabaAccountingReportDailyButton.Size = new System.Drawing.Size(140, 58);
-            this.EblSabaAccountingReportDailyButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
-            this.EblSabaAccountingReportDailyButton.TabIndex = 1;
-            this.EblSabaAccountingReportDailyButton.Text = "گزارش عملکرد روزانه";
-            this.EblSabaAccountingReportDailyButton.Click += new System.EventHandler(this.EblSabaAccountingReportDailyButton_Click);
-            // 
             // SenderAccountingButton
             // 
-            this.SenderAccountingButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SenderAccountingButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SenderAccountingButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SenderAccountingButton.Location = new System.Drawing.Point(542, 8);
@@ -273,7 +219,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // DriverNeseiehButton
             // 
-            this.DriverNeseiehButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.DriverNeseiehButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.DriverNeseiehButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.DriverNeseiehButton.Location = new System.Drawing.Point(392, 8);
@@ -297,7 +242,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // SettingButton
             // 
-            this.SettingButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.SettingButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.SettingButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.SettingButton.Location = new System.Drawing.Point(842, 8);
@@ -310,7 +254,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // ChangePasswordButton
             // 
-            this.ChangePasswordButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.ChangePasswordButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ChangePasswordButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.ChangePasswordButton.Location = new System.Drawing.Point(692, 8);
@@ -335,7 +278,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // bijakSenderButton
             // 
-            this.bijakSenderButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.bijakSenderButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.bijakSenderButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.bijakSenderButton.Location = new System.Drawing.Point(842, 8);
@@ -348,7 +290,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // BijakDriverButton
             // 
-            this.BijakDriverButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.BijakDriverButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.BijakDriverButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.BijakDriverButton.Location = new System.Drawing.Point(692, 8);
@@ -361,7 +302,6 @@ namespace TorraNex.TransportationES.UI.Forms
             // 
             // bijakBarnameListButton
             // 
-            this.bijakBarnameListButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.bijakBarnameListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.bijakBarnameListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
             this.bijakBarnameListButton.Location = new System.Drawing.Point(542, 8);
@@ -399,19 +339,16 @@ namespace TorraNex.TransportationES.UI.Forms
 
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage BaseInformationribbonTabItem;
-        private UserControls.DevButton.MxButton PhoneBookListButton;
         private UserControls.DevButton.MxButton EblOfflineListButton;
         private UserControls.DevButton.MxButton PermissionButton;
         private UserControls.DevButton.MxButton UserButton;
         private UserControls.DevButton.MxButton BlackListButton;
         private System.Windows.Forms.TabPage PayamakTab;
-        private UserControls.DevButton.MxButton SendSmsButton;
         private UserControls.DevButton.MxButton smsPatternListButton;
         private UserControls.DevButton.MxButton SmsReportButton;
         private UserControls.DevButton.MxButton InboxButton;
         private System.Windows.Forms.TabPage AccountingTab;
         private UserControls.DevButton.MxButton SenderCommisionListButton;
-        private UserControls.DevButton.MxButton EblSabaAccountingReportDailyButton;
         private UserControls.DevButton.MxButton SenderAccountingButton;
         private UserControls.DevButton.MxButton DriverNeseiehButton;
         private System.Windows.Forms.TabPage SettingribbonTabItem;
