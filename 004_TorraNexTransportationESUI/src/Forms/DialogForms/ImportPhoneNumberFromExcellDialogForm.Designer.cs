@@ -28,8 +28,6 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         /// </summary>
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.fileNameTextbox = new TorraNex.TransportationES.UI.UserControls.MxTextBox();
             this.mxLabel1 = new TorraNex.TransportationES.UI.UserControls.MxLabel();
             this.mxSaveButton1 = new TorraNex.TransportationES.UI.UserControls.DevButton.MxSaveButton();
@@ -323,7 +321,6 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             // openFileDialog1
             // 
             this.openFileDialog1.FileName = "فایل اکسل";
-            this.errorProvider1.ContainerControl = this;
             // 
             // ImportPhoneNumberFromExcellDialogForm
             // 
