@@ -19,7 +19,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Windows.Input;
 
 namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 {
@@ -33,7 +32,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         private int smsDefaultLength;
         private int totalSmsCost;
         private long totalCreadit;
-        private SmsSendType SmsSendType;
+        private SmsSendType SmsSendType = SmsSendType.Pattern;
         private SmsSenTTypeModel SenTTypeModel;
         public DateTime? EblFromDate { get; set; }
         public DateTime? EblToDate { get; set; }
@@ -220,11 +219,11 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
                 }
 
 
-                // Only approved patterns from the web service are offered; the default pattern is
-                // then picked from the local table, so it is selected only if the combo matches
-                // that object.
+                // Only approved patterns from the web service are offered; the one named like the
+                // default pattern of the local table is selected, else the first, so the combo
+                // shows the pattern that a send uses.
                 smsPatternBindingSource.DataSource = (await webServiceProvider.GetPatterns(TorraNex.TransportationES.UI.Infrastructure.Helper.GetSetting(AppSettingKey.ApiKey))).Where(p => p.PatternStatus == PatternStatus.Approved).ToList();
-                patternCombo.SelectedItem = db.SmsPatterns.FirstOrDefault(p => p.IsDefault);
+                patternCombo.SelectedItem = smsPatternBindingSource.List.Cast<TorraNex.TransportationES.DL.WebServiceProviders.Models.PatternModels.PatternViewModel>().FirstOrDefault(p => p.Name == db.SmsPatterns.FirstOrDefault(d => d.IsDefault)?.Name) ?? smsPatternBindingSource.Current;
 
                 var panelUserName = TorraNex.TransportationES.UI.Infrastructure.Helper.GetSetting(AppSettingKey.PanelUserName);
 
@@ -476,7 +475,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 
         private async void toolStripButton1_Click(object sender, EventArgs e)
         {
-            await LoadFromEbl();
+            await LoadFromEbl(EblSearchType.Cartable);
         }
     }
 }
