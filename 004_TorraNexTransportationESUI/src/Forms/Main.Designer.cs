@@ -31,15 +31,18 @@ namespace TorraNex.TransportationES.UI.Forms
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.BaseInformationribbonTabItem = new System.Windows.Forms.TabPage();
             this.EblOfflineListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
+            this.PhoneBookListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.PermissionButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.UserButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.BlackListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.PayamakTab = new System.Windows.Forms.TabPage();
             this.smsPatternListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
+            this.SendSmsButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.SmsReportButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.InboxButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.AccountingTab = new System.Windows.Forms.TabPage();
             this.SenderCommisionListButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
+            this.EblSabaAccountingReportDailyButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.SenderAccountingButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.DriverNeseiehButton = new TorraNex.TransportationES.UI.UserControls.DevButton.MxButton();
             this.SettingribbonTabItem = new System.Windows.Forms.TabPage();
@@ -75,6 +78,7 @@ namespace TorraNex.TransportationES.UI.Forms
             // BaseInformationribbonTabItem
             // 
             this.BaseInformationribbonTabItem.Controls.Add(this.EblOfflineListButton);
+            this.BaseInformationribbonTabItem.Controls.Add(this.PhoneBookListButton);
             this.BaseInformationribbonTabItem.Controls.Add(this.PermissionButton);
             this.BaseInformationribbonTabItem.Controls.Add(this.UserButton);
             this.BaseInformationribbonTabItem.Controls.Add(this.BlackListButton);
@@ -84,6 +88,18 @@ namespace TorraNex.TransportationES.UI.Forms
             this.BaseInformationribbonTabItem.TabIndex = 0;
             this.BaseInformationribbonTabItem.Text = "اطلاعات پایه";
             this.BaseInformationribbonTabItem.UseVisualStyleBackColor = true;
+            // 
+            // PhoneBookListButton
+            // 
+            this.PhoneBookListButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.PhoneBookListButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.PhoneBookListButton.Location = new System.Drawing.Point(842, 8);
+            this.PhoneBookListButton.Name = "PhoneBookListButton";
+            this.PhoneBookListButton.Size = new System.Drawing.Size(140, 58);
+            this.PhoneBookListButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
+            this.PhoneBookListButton.TabIndex = 0;
+            this.PhoneBookListButton.Text = "دفترچه تلفن";
+            this.PhoneBookListButton.Click += new System.EventHandler(this.PhoneBookListButton_Click);
             // 
             // EblOfflineListButton
             // 
@@ -136,6 +152,7 @@ namespace TorraNex.TransportationES.UI.Forms
             // PayamakTab
             // 
             this.PayamakTab.Controls.Add(this.smsPatternListButton);
+            this.PayamakTab.Controls.Add(this.SendSmsButton);
             this.PayamakTab.Controls.Add(this.SmsReportButton);
             this.PayamakTab.Controls.Add(this.InboxButton);
             this.PayamakTab.Location = new System.Drawing.Point(4, 22);
@@ -144,6 +161,18 @@ namespace TorraNex.TransportationES.UI.Forms
             this.PayamakTab.TabIndex = 1;
             this.PayamakTab.Text = "اعـــلام بار";
             this.PayamakTab.UseVisualStyleBackColor = true;
+            // 
+            // SendSmsButton
+            // 
+            this.SendSmsButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.SendSmsButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.SendSmsButton.Location = new System.Drawing.Point(842, 8);
+            this.SendSmsButton.Name = "SendSmsButton";
+            this.SendSmsButton.Size = new System.Drawing.Size(140, 58);
+            this.SendSmsButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
+            this.SendSmsButton.TabIndex = 0;
+            this.SendSmsButton.Text = "صدور اعلام بار";
+            this.SendSmsButton.Click += new System.EventHandler(this.SendSmsButton_Click);
             // 
             // smsPatternListButton
             // 
@@ -184,6 +213,7 @@ namespace TorraNex.TransportationES.UI.Forms
             // AccountingTab
             // 
             this.AccountingTab.Controls.Add(this.SenderCommisionListButton);
+            this.AccountingTab.Controls.Add(this.EblSabaAccountingReportDailyButton);
             this.AccountingTab.Controls.Add(this.SenderAccountingButton);
             this.AccountingTab.Controls.Add(this.DriverNeseiehButton);
             this.AccountingTab.Location = new System.Drawing.Point(4, 22);
@@ -192,6 +222,18 @@ namespace TorraNex.TransportationES.UI.Forms
             this.AccountingTab.TabIndex = 2;
             this.AccountingTab.Text = "حسابداری";
             this.AccountingTab.UseVisualStyleBackColor = true;
+            // 
+            // EblSabaAccountingReportDailyButton
+            // 
+            this.EblSabaAccountingReportDailyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.EblSabaAccountingReportDailyButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.EblSabaAccountingReportDailyButton.Location = new System.Drawing.Point(692, 8);
+            this.EblSabaAccountingReportDailyButton.Name = "EblSabaAccountingReportDailyButton";
+            this.EblSabaAccountingReportDailyButton.Size = new System.Drawing.Size(140, 58);
+            this.EblSabaAccountingReportDailyButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014;
+            this.EblSabaAccountingReportDailyButton.TabIndex = 0;
+            this.EblSabaAccountingReportDailyButton.Text = "گزارش عملکرد روزانه";
+            this.EblSabaAccountingReportDailyButton.Click += new System.EventHandler(this.EblSabaAccountingReportDailyButton_Click);
             // 
             // SenderCommisionListButton
             // 
@@ -340,15 +382,18 @@ namespace TorraNex.TransportationES.UI.Forms
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage BaseInformationribbonTabItem;
         private UserControls.DevButton.MxButton EblOfflineListButton;
+        private UserControls.DevButton.MxButton PhoneBookListButton;
         private UserControls.DevButton.MxButton PermissionButton;
         private UserControls.DevButton.MxButton UserButton;
         private UserControls.DevButton.MxButton BlackListButton;
         private System.Windows.Forms.TabPage PayamakTab;
         private UserControls.DevButton.MxButton smsPatternListButton;
+        private UserControls.DevButton.MxButton SendSmsButton;
         private UserControls.DevButton.MxButton SmsReportButton;
         private UserControls.DevButton.MxButton InboxButton;
         private System.Windows.Forms.TabPage AccountingTab;
         private UserControls.DevButton.MxButton SenderCommisionListButton;
+        private UserControls.DevButton.MxButton EblSabaAccountingReportDailyButton;
         private UserControls.DevButton.MxButton SenderAccountingButton;
         private UserControls.DevButton.MxButton DriverNeseiehButton;
         private System.Windows.Forms.TabPage SettingribbonTabItem;

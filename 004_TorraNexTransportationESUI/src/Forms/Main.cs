@@ -105,6 +105,9 @@ namespace TorraNex.TransportationES.UI.Forms
             }
         }
 
+        private void PhoneBookListButton_Click(object sender, EventArgs e) => Open(ShowDockForm<PhoneBookListDockForm>);
+        private void SendSmsButton_Click(object sender, EventArgs e) => Open(ShowDockForm<SmsSendDockForm>);
+        private void EblSabaAccountingReportDailyButton_Click(object sender, EventArgs e) => Open(ShowDockForm<AccountingDailyReportDockForm>);
         private void EblOfflineListButton_Click(object sender, EventArgs e) => Open(() => ShowDialogForm(new EBLListDialogForm()));
         private void UserButton_Click(object sender, EventArgs e) => Open(ShowDockForm<UserDockForm>);
         private void PermissionButton_Click(object sender, EventArgs e) =>

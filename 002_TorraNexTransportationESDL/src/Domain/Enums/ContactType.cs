@@ -25,8 +25,6 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         Import,
         [Description("صبا")]
         Saba,
-        [Description("دفترچه تلفن")]
-        Phonebook,
         [Description("دستی")]
         Manual,
         [Description("شماره تلفن")]

@@ -13,16 +13,17 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         GSM_Only,
         [Description("ارسال تبلیغاتی")]
         Panel,
-        [Description("ارسال از صبا")]
-        Saba,
-        [Description("ارسال با الگو")]
-        Pattern,
-        [Description("ارسال از سیم کارت")]
-        Gsm,
-        [Description("ارسال از سیم کارت")]
-        GSM,
         [Description("ارسال تکی")]
-        OneToOne
+        OneToOne,
+        // Other names the forms use for the members above.
+        [Description("OTP ارسال")]
+        Saba = Panel_Pattern,
+        [Description("OTP ارسال")]
+        Pattern = Panel_Pattern,
+        [Description("ارسال از سیم کارت")]
+        Gsm = GSM_Only,
+        [Description("ارسال از سیم کارت")]
+        GSM = GSM_Only
     }
 
     /// <summary>
@@ -86,6 +87,6 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("رد شده")]
         Reject,
         [Description("تائید شده")]
-        Approved
+        Approved = Confirm
     }
 }
