@@ -34,6 +34,7 @@ namespace Enterprise.Tests
 
         public static void Reset()
         {
+            Start();
             pending.Clear();
             Messages.Clear();
         }
@@ -45,23 +46,44 @@ namespace Enterprise.Tests
         private static void Enqueue(Func<Form, bool> match, Action<Form> act)
         {
             pending.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, act));
-            if (timer == null)
-            {
-                timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) => Tick();
-                timer.Start();
-            }
+            Start();
         }
+
+        /// <summary>Starts watching the forms that open (answers, and unexpected message boxes).</summary>
+        public static void Start()
+        {
+            if (timer != null) return;
+            timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => Tick();
+            timer.Start();
+        }
+
+        private static readonly Dictionary<Form, DateTime> unexpected = new Dictionary<Form, DateTime>();
 
         private static void Tick()
         {
-            if (pending.Count == 0) return;
-            var next = pending.Peek();
-            var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !handled.Contains(f) && next.Key(f));
-            if (form == null) return;
-            pending.Dequeue();
-            handled.Add(form);
-            next.Value(form);
+            var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && !handled.Contains(f)).ToList();
+            var next = pending.Count > 0 ? pending.Peek() : default(KeyValuePair<Func<Form, bool>, Action<Form>>);
+            var form = next.Key == null ? null : open.LastOrDefault(next.Key);
+            if (form != null)
+            {
+                pending.Dequeue();
+                handled.Add(form);
+                // Run after this tick, so that a dialog the action opens can be answered too.
+                form.BeginInvoke(next.Value, form);
+                return;
+            }
+            // A message box nobody asked for is noted and closed after a while, so a test fails instead of hanging.
+            foreach (var box in open.Where(IsMessageBox))
+            {
+                if (!unexpected.ContainsKey(box)) unexpected[box] = DateTime.Now;
+                else if (DateTime.Now - unexpected[box] > TimeSpan.FromSeconds(3))
+                {
+                    handled.Add(box);
+                    Messages.Add("unexpected: " + Get<string>(box, "msgbox_text"));
+                    box.DialogResult = DialogResult.Cancel;
+                }
+            }
         }
 
         /// <summary>Pumps messages until no answer is pending or the time is up.</summary>

@@ -1,0 +1,82 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using SmsPanel;
+using Stubs.ProductWebApi;
+using TorraNex.TransportationES.DL.Domain.Enums;
+using TorraNex.TransportationES.UI.Forms;
+using TorraNex.TransportationES.UI.Forms.DialogForms;
+using TorraNex.TransportationES.UI.Infrastructure;
+using TorraNex.TransportationES.UI.UserControls;
+
+namespace Enterprise.Tests.TransportationES
+{
+    /// <summary>TransportationES as Program starts it: a fresh seeded database, the shared objects, sign-in.</summary>
+    public static class Transportation
+    {
+        /// <summary>The SMS panel account and the web API key the tests set as the program's settings.</summary>
+        public const string User = "panel-user", Password = "panel-pass", ApiKey = "TEST-KEY";
+
+        /// <summary>The SMS panel and the product's web API, on the addresses of the tests' App.config.</summary>
+        public static readonly KavenegarPanel Panel = new KavenegarPanel();
+        public static readonly ProductWebApiServer WebApi = new ProductWebApiServer();
+
+        static Transportation()
+        {
+            // Under the test host Mono reads application settings from the host's own config, so the
+            // SOAP client's address is set here as the program's App.config sets it.
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(TorraNex.TransportationEs.SmsService.Services.KSMSService).Assembly
+                .GetType("TorraNex.TransportationEs.SmsService.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["TorraNex_TransportationEs_SmsService_KavenegarService_v1"] = "http://127.0.0.1:5071/soap/v1.asmx";
+            Panel.AddAccount(User, Password, ApiKey, 10000000);
+            Panel.Start("http://127.0.0.1:5071/");
+            WebApi.RegisterKey(ApiKey);
+            WebApi.Start("http://127.0.0.1:1367/");
+        }
+
+        /// <summary>Signs in through FrmLogin and returns the main window it opens, or null when sign-in is refused.</summary>
+        public static Main SignIn(string user = "مدیر", string password = "123456", bool freshDatabase = true)
+        {
+            if (freshDatabase)
+            {
+                CloseAll();
+                TestDatabase.Fresh();
+                TestDatabase.MigrateTransportation();
+                Factory.Register();
+                // Behind the licence: the key a valid licence would bring, and the panel account.
+                Helper.AddSetting(AppSettingKey.ApiKey, ApiKey);
+                Helper.AddSetting(AppSettingKey.PanelUserName, User);
+                Helper.AddSetting(AppSettingKey.PanelPassword, Password);
+            }
+            var login = new FrmLogin();
+            login.Show();
+            Application.DoEvents();
+            Ui.Get<MxTextBox>(login, "UserNameTextbox").Text = user;
+            Ui.Get<MxTextBox>(login, "PasswordTextbox").Text = password;
+            Ui.Click(Ui.Get<Control>(login, "LoginButton"));
+            var end = DateTime.Now.AddSeconds(10);
+            Main main;
+            while ((main = Application.OpenForms.OfType<Main>().FirstOrDefault()) == null && login.Visible && DateTime.Now < end)
+                Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>Clicks a button of the main window and returns the list form it opened inside.</summary>
+        public static T Open<T>(Main main, string button) where T : Form
+        {
+            Ui.Click(Ui.Get<Control>(main, button));
+            Ui.Settle();
+            return main.MdiChildren.OfType<T>().Single();
+        }
+
+        public static void CloseAll()
+        {
+            Main.ForceExit = true;
+            // The wait window is one shared instance that MasterForm keeps for the whole run.
+            foreach (var form in Application.OpenForms.Cast<Form>().Where(f => !(f is PleaseWaitDialogForm)).ToList())
+                form.Dispose();
+            Main.ForceExit = false;
+            Ui.Reset();
+        }
+    }
+}
