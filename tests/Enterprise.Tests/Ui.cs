@@ -16,6 +16,7 @@ namespace Enterprise.Tests
         private static readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> pending = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         private static readonly HashSet<Form> handled = new HashSet<Form>();
         private static Timer timer;
+        private static System.Threading.Thread timerThread;
 
         /// <summary>The texts of the message boxes answered so far.</summary>
         public static readonly List<string> Messages = new List<string>();
@@ -45,8 +46,11 @@ namespace Enterprise.Tests
         private static void Enqueue(Func<Form, bool> match, Action<Form> act)
         {
             pending.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, act));
-            if (timer == null)
+            // Under Mono a timer ticks only on the thread that started it.
+            if (timer == null || timerThread != System.Threading.Thread.CurrentThread)
             {
+                timer?.Dispose();
+                timerThread = System.Threading.Thread.CurrentThread;
                 timer = new Timer { Interval = 50 };
                 timer.Tick += (s, e) => Tick();
                 timer.Start();
