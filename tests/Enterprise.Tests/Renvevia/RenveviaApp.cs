@@ -25,8 +25,7 @@ namespace Enterprise.Tests.Renvevia
 {
     /// <summary>
     /// Renvevia started as Program starts it (optionally behind its splash), on a fresh database holding three
-    /// customers, on the one UI thread these tests share. Records the notices shown, and closes any message box
-    /// nobody answered (the test then fails) so that a broken job fails instead of hanging.
+    /// customers, on the one UI thread these tests share. Records the notices shown.
     /// </summary>
     public sealed class RenveviaApp : IDisposable
     {
@@ -35,21 +34,19 @@ namespace Enterprise.Tests.Renvevia
         static string template;
         static bool hung;
         public readonly Main Main;
-        public readonly List<string> Notices = new List<string>(), Unanswered = new List<string>();
-        readonly System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 3000 };
-        readonly HashSet<Form> seen = new HashSet<Form>();
+        public readonly List<string> Notices = new List<string>();
         Stubs.IPPanel.IPPanelServer panel;
 
         static RenveviaApp()
         {
             var thread = new Thread(() =>
             {
-                // Mono's own context posts to the first thread that used Windows Forms in the process, maybe another test's:
-                // this one replaces it here, and the forms leave it in place while the tests run.
-                SynchronizationContext.SetSynchronizationContext(new ThisThread());
                 foreach (var job in work.GetConsumingEnumerable())
                 {
+                    // Mono's own context posts to the first thread that used Windows Forms in the process, the test
+                    // runner's (see Run): this one, which the forms leave in place meanwhile, keeps the awaits here.
                     WindowsFormsSynchronizationContext.AutoInstall = false;
+                    if (!(SynchronizationContext.Current is ThisThread)) SynchronizationContext.SetSynchronizationContext(new ThisThread());
                     job();
                     WindowsFormsSynchronizationContext.AutoInstall = true;
                 }
@@ -71,12 +68,18 @@ namespace Enterprise.Tests.Renvevia
         public static void Run(Action<RenveviaApp> test, bool firstStart = false)
         {
             Assert.False(hung, "an earlier test left Renvevia hung");
+            // Other tests drive their forms on the runner's thread: Mono's context must belong to it, not to this UI thread.
+            _ = WindowsFormsSynchronizationContext.AutoInstall;
+            // Under Mono the first SOAP client of the process (part 003's) swaps in System.Web's configuration, without the appSettings.
+            if (ConfigurationManager.AppSettings["IPPanelURL"] == null)
+                typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)
+                    .SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
             ExceptionDispatchInfo error = null;
             using (var done = new ManualResetEventSlim())
             {
                 work.Add(() =>
                 {
-                    try { using (var app = new RenveviaApp(firstStart)) { test(app); Assert.Empty(app.Unanswered); } }
+                    try { using (var app = new RenveviaApp(firstStart)) { test(app); Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("unexpected: ")); } }
                     catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
                     finally { done.Set(); }
                 });
@@ -114,8 +117,6 @@ namespace Enterprise.Tests.Renvevia
             else File.Copy(template, Path.Combine(folder, "AppDatabase.db"));
             Factory.Register();
             DesktopAlert.BeforeAlertDisplayed += OnNotice;
-            watchdog.Tick += (s, e) => CloseStaleMessageBoxes();
-            watchdog.Start();
             Main = new Main();
             Main.Show();
             Until(() => (List = Main.MdiChildren.OfType<CustomerListDockForm>().FirstOrDefault()) != null && Rows != null);
@@ -123,19 +124,8 @@ namespace Enterprise.Tests.Renvevia
 
         void OnNotice(object sender, EventArgs e) => Notices.Add(((Form)sender).Controls[0].Text);
 
-        void CloseStaleMessageBoxes()
-        {
-            foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                if (!seen.Add(box))
-                {
-                    Unanswered.Add(Ui.Get<string>(box, "msgbox_text"));
-                    box.Close();
-                }
-        }
-
         public void Dispose()
         {
-            watchdog.Dispose();
             panel?.Stop();
             DesktopAlert.BeforeAlertDisplayed -= OnNotice;
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).Reverse().ToList()) form.Close();

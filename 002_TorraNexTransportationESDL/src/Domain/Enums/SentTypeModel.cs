@@ -12,7 +12,18 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("ارسال از سیم کارت")]
         GSM_Only,
         [Description("ارسال تبلیغاتی")]
-        Panel
+        Panel,
+        [Description("ارسال تکی")]
+        OneToOne,
+        // Other names the forms use for the members above.
+        [Description("OTP ارسال")]
+        Saba = Panel_Pattern,
+        [Description("OTP ارسال")]
+        Pattern = Panel_Pattern,
+        [Description("ارسال از سیم کارت")]
+        Gsm = GSM_Only,
+        [Description("ارسال از سیم کارت")]
+        GSM = GSM_Only
     }
 
     /// <summary>
@@ -38,7 +49,21 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("ارسال شده")]
         Sent = 20,
         [Description("نامعلوم")]
-        UnNown = 100
+        UnNown = 100,
+        [Description("در انتظار ارسال")]
+        WaitForSending,
+        [Description("در انتظار تحویل")]
+        WaitForDeliver,
+        [Description("خطا در ارسال")]
+        SendError,
+        [Description("تحویل داده شده")]
+        Delivered,
+        [Description("شماره در دسترس نیست")]
+        PhoneIsNotAvailable,
+        [Description("دریافت نشده")]
+        NoReceived,
+        [Description("سایر")]
+        Other
     }
     /// <summary>
     /// Says whether a message was sent to a driver or to a sender.
@@ -46,7 +71,12 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
     public enum SmsSenTTypeModel
     {
         Driver,
-        Sender
+        Sender,
+        Panel,
+        Const,
+        PerDriver,
+        VehicleSms,
+        TransportSms
     }
     public enum PatternStatus
     {
@@ -55,6 +85,8 @@ namespace TorraNex.TransportationES.DL.Domain.Enums
         [Description("تائید شده")]
         Confirm,
         [Description("رد شده")]
-        Reject
+        Reject,
+        [Description("تائید شده")]
+        Approved = Confirm
     }
 }

@@ -4,31 +4,21 @@ using DevComponents.WinForms.Drawing;
 using TorraNex.TransportationES.DL.Domain.Context;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.Domain.Enums;
-using TorraNex.TransportationES.DL.Domain.Models;
 using TorraNex.TransportationES.DL.Infrastructure;
 using TorraNex.TransportationES.DL.WebServiceProviders;
-using TorraNex.TransportationES.DL.WebServiceProviders.Models.SendModels;
 using TorraNex.TransportationES.UI.Forms.DialogForms;
 using TorraNex.TransportationES.UI.Forms.MasterForms;
 using TorraNex.TransportationES.UI.Infrastructure;
-using TorraNex.TransportationES.UI.Reports.Forms;
-using TorraNex.TransportationES.UI.Reports.Models;
-using TorraNex.TransportationES.UI.Repository;
 using TorraNex.TransportationES.UI.Services;
 using TorraNex.TransportationES.UI.UserControls;
 using TorraNex.TransportationES.UI.UserControls.DevButton;
 using TorraNex.TransportationES.UI.ViewModels;
-using TorraNex.TransportationES.UI.ViewModels.Repositories;
-using TorraNex.TransportationES.UI.ViewModels.SmsPanels;
-using TorraNex.TransportationES.UI.ViewModels.SmsPattern;
-using TorraNex.TransportationES.UI.ViewModels.WebServiceProviders;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Windows.Input;
 
 namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 {
@@ -42,7 +32,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         private int smsDefaultLength;
         private int totalSmsCost;
         private long totalCreadit;
-        private SmsSendType SmsSendType;
+        private SmsSendType SmsSendType = SmsSendType.Pattern;
         private SmsSenTTypeModel SenTTypeModel;
         public DateTime? EblFromDate { get; set; }
         public DateTime? EblToDate { get; set; }
@@ -229,11 +219,11 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
                 }
 
 
-                // Only approved patterns from the web service are offered; the default pattern is
-                // then picked from the local table, so it is selected only if the combo matches
-                // that object.
+                // Only approved patterns from the web service are offered; the one named like the
+                // default pattern of the local table is selected, else the first, so the combo
+                // shows the pattern that a send uses.
                 smsPatternBindingSource.DataSource = (await webServiceProvider.GetPatterns(TorraNex.TransportationES.UI.Infrastructure.Helper.GetSetting(AppSettingKey.ApiKey))).Where(p => p.PatternStatus == PatternStatus.Approved).ToList();
-                patternCombo.SelectedItem = db.SmsPatterns.FirstOrDefault(p => p.IsDefault);
+                patternCombo.SelectedItem = smsPatternBindingSource.List.Cast<TorraNex.TransportationES.DL.WebServiceProviders.Models.PatternModels.PatternViewModel>().FirstOrDefault(p => p.Name == db.SmsPatterns.FirstOrDefault(d => d.IsDefault)?.Name) ?? smsPatternBindingSource.Current;
 
                 var panelUserName = TorraNex.TransportationES.UI.Infrastructure.Helper.GetSetting(AppSettingKey.PanelUserName);
 
@@ -485,7 +475,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 
         private async void toolStripButton1_Click(object sender, EventArgs e)
         {
-            await LoadFromEbl();
+            await LoadFromEbl(EblSearchType.Cartable);
         }
     }
 }
