@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SmsPanel;
@@ -30,6 +31,13 @@ namespace Enterprise.Tests.TransportationES
             settings["TorraNex_TransportationEs_SmsService_KavenegarService_v1"] = "http://127.0.0.1:5071/soap/v1.asmx";
             Panel.AddAccount(User, Password, ApiKey, 10000000);
             Panel.Start("http://127.0.0.1:5071/");
+            // At its first call Mono's web services client makes System.Web's configuration system the
+            // process's one, which reads the test host's own config and so loses the appSettings above
+            // (the stand-ins' addresses). That first call is made here, and the client's system put back.
+            var system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var client = system?.GetValue(null);
+            new TorraNex.TransportationEs.SmsService.Services.KSMSService(User, Password, ApiKey).RemainCredit();
+            system?.SetValue(null, client);
             WebApi.RegisterKey(ApiKey);
             WebApi.Start("http://127.0.0.1:1367/");
         }
@@ -67,6 +75,49 @@ namespace Enterprise.Tests.TransportationES
             Ui.Click(Ui.Get<Control>(main, button));
             Ui.Settle();
             return main.MdiChildren.OfType<T>().Single();
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time is up; returns the condition.</summary>
+        public static bool Until(Func<bool> done, int milliseconds = 10000)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done() && DateTime.Now < end) Application.DoEvents();
+            return done();
+        }
+
+        /// <summary>Runs the action from a timer once ready holds (10 s at most), while the forms go on working.</summary>
+        public static void After(Func<bool> ready, Action act)
+        {
+            var timer = new Timer { Interval = 50 };
+            var end = DateTime.Now.AddSeconds(10);
+            timer.Tick += (s, e) =>
+            {
+                if (!ready() && DateTime.Now < end) return;
+                timer.Dispose();
+                act();
+            };
+            timer.Start();
+        }
+
+        /// <summary>Ui.When for a form that loads its data: under Mono Ui.When fires before the form's Load,
+        /// which runs only once the action has returned, so the action waits until ready holds.</summary>
+        public static void When<TForm>(Func<TForm, bool> ready, Action<TForm> act) where TForm : Form =>
+            Ui.When<TForm>(f => After(() => ready(f), () => act(f)));
+
+        /// <summary>An .xlsx file in the temporary folder whose first sheet holds these rows as text cells.</summary>
+        public static string Sheet(params string[][] rows)
+        {
+            var path = Path.Combine(Path.GetTempPath(), "enterprise-tests", Guid.NewGuid().ToString("N") + ".xlsx");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            using (var book = new ClosedXML.Excel.XLWorkbook())
+            {
+                var sheet = book.AddWorksheet("Sheet1");
+                for (var r = 0; r < rows.Length; r++)
+                    for (var c = 0; c < rows[r].Length; c++)
+                        sheet.Cell(r + 1, c + 1).SetValue(rows[r][c]);
+                book.SaveAs(path);
+            }
+            return path;
         }
 
         public static void CloseAll()
