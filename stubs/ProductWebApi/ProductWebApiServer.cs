@@ -1,8 +1,9 @@
 // Stand-in for the product's own web API (WebServiceURL of 002's and 006's WebServiceProvider,
 // http://203.0.113.10:1367 in the code), serving the calls those two clients make: the licence check
 // (always refuses), SMS patterns per API key, the drivers' number packages (a shop that answers
-// unpaid), road distance and fare, and Renvevia's customer packages, OTP sign-in, sender-panel
-// requests, notifications and uploads. What is posted is kept in memory; the fixed data (packages,
+// unpaid), road distance and fare, and Renvevia's customer packages, OTP sign-in (TransportationES
+// registers a new number's company with it), the account (sender panel) of each mobile, notifications,
+// uploads and Bale messages. What is posted is kept in memory; the fixed data (packages,
 // cities, Renvevia customers) is the embedded Data.json.
 using System;
 using System.Collections.Generic;
@@ -42,6 +43,9 @@ namespace Stubs.ProductWebApi
         /// <summary>Files posted to Account/UploadFile, by the name the upload answered.</summary>
         public Dictionary<string, byte[]> Uploads { get; } = new Dictionary<string, byte[]>();
 
+        /// <summary>Bale messages sent (Mobile, Body, and From: the sender's signed-in mobile).</summary>
+        public List<JObject> BaleMessages { get; } = new List<JObject>();
+
         public ProductWebApiServer()
         {
             routes = new Dictionary<string, Func<Call, (int, object)>>(StringComparer.OrdinalIgnoreCase)
@@ -79,8 +83,10 @@ namespace Stubs.ProductWebApi
                 ["Renvevia/GetCustomer"] = c => Customers(c.Json<JObject>(), (rows, f) => rows.Skip((int?)f["Start"] ?? 0).Take((int?)f["Length"] ?? 1000)),
                 ["Account/SendConfirmCode"] = c =>
                 {
-                    codes[c.Json<string>() ?? ""] = random.Next(10000, 100000).ToString();
-                    return (200, new { Status = 200, Result = true });
+                    var mobile = c.Json<string>() ?? "";
+                    codes[mobile] = random.Next(10000, 100000).ToString();
+                    // Result: whether the number already has an account (TransportationES registers newcomers).
+                    return (200, new { Status = 200, Result = panels.ContainsKey(mobile) });
                 },
                 ["token"] = c =>
                 {
@@ -89,6 +95,7 @@ namespace Stubs.ProductWebApi
                     if (form["grant_type"] != "password" || !codes.TryGetValue(mobile, out var code) || code != form["password"])
                         return (400, new { error = "invalid_grant", error_description = "کد تائید اشتباه است" });
                     codes.Remove(mobile);
+                    if (form["CompanyName"] != null) panels[mobile] = new JObject { ["Mobile"] = mobile, ["CustomerName"] = form["CompanyName"], ["Tell"] = form["Tell"] };
                     var token = Guid.NewGuid().ToString("N");
                     tokens[token] = mobile;
                     return (200, new { access_token = token, token_type = "bearer", expires_in = 86400 });
@@ -96,6 +103,7 @@ namespace Stubs.ProductWebApi
                 ["Account/GetPanelInfo"] = c => Signed(c, mobile => panels.TryGetValue(mobile, out var panel) ? panel : new JObject { ["Mobile"] = mobile }),
                 // A panel request waits for review: PanelStatus.Registered = 0.
                 ["Account/PanelRequest"] = c => Signed(c, mobile => { var panel = c.Json<JObject>(); panel["PanelStatus"] = 0; panels[mobile] = panel; return true; }),
+                ["Bale/SendMessage"] = c => Signed(c, mobile => { var message = c.Json<JObject>(); message["From"] = mobile; BaleMessages.Add(message); return true; }),
                 ["Account/GetNotifications"] = c => (200, notifications),
                 ["Account/UploadFile"] = c =>
                 {

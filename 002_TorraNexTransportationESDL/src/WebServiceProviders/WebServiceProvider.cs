@@ -1,7 +1,9 @@
 using TorraNex.TransportationES.DL.Infrastructure;
 using TorraNex.TransportationES.DL.WebServiceProviders.Models;
+using TorraNex.TransportationES.DL.WebServiceProviders.Models.AccountModels;
 using TorraNex.TransportationES.DL.WebServiceProviders.Models.PatternModels;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -239,5 +241,70 @@ namespace TorraNex.TransportationES.DL.WebServiceProviders
         }
 
 
+        #region Account
+
+        private static string Url => System.Configuration.ConfigurationManager.AppSettings["WebServiceURL"] ?? "http://203.0.113.10:1367";
+
+        /// <summary>
+        /// Sends a sign-in code to the mobile; the reply says whether the number already has an account.
+        /// </summary>
+        public static async Task<WebApiResult<SendLoginCodeResDto>> LoginOtpAsync(string mobile)
+        {
+            using (HttpClient client = new HttpClient())
+                return await ReadAsync(await client.PostAsJsonAsync(Url + "/Account/SendConfirmCode", mobile), r => new SendLoginCodeResDto { IsPhoneNumberExist = (bool)r });
+        }
+
+        /// <summary>
+        /// Trades the code for a token (/token, password grant); a new number's company and phone go with it.
+        /// </summary>
+        public static async Task<WebApiResult<ConfirmLoginResDto>> ConfirmMobileAsync(ConfirmLoginReqDto model)
+        {
+            using (HttpClient client = new HttpClient())
+            {
+                var form = new Dictionary<string, string> { ["grant_type"] = "password", ["username"] = model.PhoneNumber, ["password"] = model.Code };
+                if (model.CompanyName != null)
+                {
+                    form["CompanyName"] = model.CompanyName;
+                    form["Tell"] = model.Tell;
+                }
+                var response = await client.PostAsync(Url + "/token", new FormUrlEncodedContent(form));
+                var json = JObject.Parse(await response.Content.ReadAsStringAsync());
+                if (!response.IsSuccessStatusCode)
+                    return new WebApiResult<ConfirmLoginResDto> { Succeed = false, ResponseCode = (int)response.StatusCode, Message = (string)json["error_description"] };
+                return new WebApiResult<ConfirmLoginResDto> { Data = new ConfirmLoginResDto { Token = (string)json["access_token"], ExpirationDate = DateTime.Now.AddSeconds((double)json["expires_in"]) } };
+            }
+        }
+
+        public static async Task<WebApiResult<UserResDto>> GetAccountAsync(string token)
+        {
+            using (HttpClient client = new HttpClient())
+            {
+                client.DefaultRequestHeaders.Add("Authorization", "Bearer " + token);
+                return await ReadAsync(await client.GetAsync(Url + "/Account/GetPanelInfo"), r => r.ToObject<UserResDto>());
+            }
+        }
+
+        public static async Task<WebApiResult<bool>> SendBaleAsync(string token, BaleMessageModel model)
+        {
+            using (HttpClient client = new HttpClient())
+            {
+                client.DefaultRequestHeaders.Add("Authorization", "Bearer " + token);
+                return await ReadAsync(await client.PostAsJsonAsync(Url + "/Bale/SendMessage", model), r => (bool)r);
+            }
+        }
+
+        /// <summary>
+        /// The account calls answer { Status, Result, ErrorMessage }.
+        /// </summary>
+        private static async Task<WebApiResult<T>> ReadAsync<T>(HttpResponseMessage response, Func<JToken, T> data)
+        {
+            var json = JObject.Parse(await response.Content.ReadAsStringAsync());
+            var status = (int?)json["Status"] ?? (int)response.StatusCode;
+            if (status != 200)
+                return new WebApiResult<T> { Succeed = false, ResponseCode = status, Message = (string)json["ErrorMessage"] ?? (string)json["Message"] };
+            return new WebApiResult<T> { Data = data(json["Result"]) };
+        }
+
+        #endregion
     }
 }

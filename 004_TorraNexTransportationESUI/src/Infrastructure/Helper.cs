@@ -105,6 +105,36 @@ namespace TorraNex.TransportationES.UI.Infrastructure
 
         #endregion
 
+        #region Account
+
+        private const string AccessTokenKey = "AccessToken";
+
+        /// <summary>
+        /// The token of the online account (LoginWithOtpDialogForm), kept in the settings table; null when signed out.
+        /// </summary>
+        public static string GetAccessToken()
+        {
+            return GetSetting(AccessTokenKey);
+        }
+
+        public static void SaveToken(string token)
+        {
+            AddSetting(AccessTokenKey, token);
+        }
+
+        public static bool IsLogin()
+        {
+            return GetAccessToken() != null;
+        }
+
+        public static void LogOut()
+        {
+            AddSetting(AccessTokenKey, null);
+            Factory.Resolve<ISharedObject>().User = null;
+        }
+
+        #endregion
+
         #region Validation
 
         /// <summary>

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.WebServiceProviders.Models;
+using TorraNex.TransportationES.DL.WebServiceProviders.Models.AccountModels;
 using TorraNex.TransportationES.UI.ViewModels;
 
 namespace TorraNex.TransportationES.UI.Infrastructure
@@ -18,5 +19,6 @@ namespace TorraNex.TransportationES.UI.Infrastructure
         string AppVersion { set; get; }
         List<GridColumnVisibleStateViewModel> GridsColumnsVisible { set; get; }
         WebApiReturnModel UserLicense { set; get; }
+        UserResDto User { set; get; }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.WebServiceProviders.Models;
+using TorraNex.TransportationES.DL.WebServiceProviders.Models.AccountModels;
 using TorraNex.TransportationES.UI.ViewModels;
 
 namespace TorraNex.TransportationES.UI.Infrastructure
@@ -27,6 +28,7 @@ namespace TorraNex.TransportationES.UI.Infrastructure
         public string AppVersion { set; get; }
         public List<GridColumnVisibleStateViewModel> GridsColumnsVisible { set; get; }
         public WebApiReturnModel UserLicense { set; get; }
+        public UserResDto User { set; get; }
 
         private static T Load<T>(string fileName) where T : class
         {

@@ -47,6 +47,13 @@ namespace TorraNex.TransportationES.UI.Properties {
             }
         }
 
+        internal static System.Drawing.Bitmap _03_UAC_dialog_box {
+            get {
+                object obj = ResourceManager.GetObject("03-UAC-dialog-box", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap _24 {
             get {
                 object obj = ResourceManager.GetObject("24", resourceCulture);
@@ -176,6 +183,13 @@ namespace TorraNex.TransportationES.UI.Properties {
         internal static System.Drawing.Bitmap arrow_up_a {
             get {
                 object obj = ResourceManager.GetObject("arrow-up-a", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap bale_logo {
+            get {
+                object obj = ResourceManager.GetObject("bale-logo", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -10,6 +10,8 @@ using TorraNex.TransportationES.DL;
 using TorraNex.TransportationES.DL.Domain.Context;
 using TorraNex.TransportationES.DL.Domain.Entities;
 using TorraNex.TransportationES.DL.Domain.Enums;
+using TorraNex.TransportationES.DL.WebServiceProviders;
+using TorraNex.TransportationES.DL.WebServiceProviders.Models;
 using TorraNex.TransportationES.UI.Forms.DialogForms;
 using TorraNex.TransportationES.UI.Infrastructure;
 using TorraNex.TransportationES.UI.ViewModels;
@@ -38,6 +40,19 @@ namespace TorraNex.TransportationES.UI.Services
         public SmsPanelReturnModel<long> RemainCredit()
         {
             return smsService.RemainCredit();
+        }
+
+        public System.Threading.Tasks.Task<SmsPanelReturnModel<long>> RemainCreditAsync()
+        {
+            return System.Threading.Tasks.Task.Run(() => smsService.RemainCredit());
+        }
+
+        /// <summary>
+        /// ارسال پیام از پیامرسان بله با حساب آنلاین
+        /// </summary>
+        public System.Threading.Tasks.Task<WebApiResult<bool>> SendByBale(string token, string mobile, string body)
+        {
+            return WebServiceProvider.SendBaleAsync(token, new BaleMessageModel { Mobile = mobile, Body = body });
         }
 
         /// <summary>

@@ -50,5 +50,10 @@ namespace TorraNex.TransportationES.DL.Domain.Entities
         public string Token10 { get; set; }
         public string Token20 { get; set; }
 
+        /// <summary>
+        /// Sent through the Bale messenger rather than as an SMS.
+        /// </summary>
+        public bool IsBale { get; set; }
+
     }
 }

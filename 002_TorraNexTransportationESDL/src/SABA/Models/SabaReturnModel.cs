@@ -58,5 +58,10 @@ namespace TorraNex.TransportationES.DL.SABA.Models
         }
 
         public string ShomareBarnameh { get; set; }
+
+        /// <summary>
+        /// A driver of the online bank rather than of the offline EBL file.
+        /// </summary>
+        public bool IsOnlineType { get; set; }
     }
 }

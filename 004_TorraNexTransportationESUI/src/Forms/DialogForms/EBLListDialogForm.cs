@@ -39,6 +39,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         private List<BlackNumber> blackNumbers;
         private TransportationESDbContext db;
         private CommonService commonService;
+        private bool online;
 
         #endregion
 
@@ -49,6 +50,11 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             InitializeComponent();
             db = new TransportationESDbContext();
             commonService = new CommonService(db);
+        }
+
+        public EBLListDialogForm(bool online) : this()
+        {
+            this.online = online;
         }
 
         #endregion
@@ -87,6 +93,12 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         /// </summary>
         private async void LoadData()
         {
+            // This version's web API serves no list of online drivers: the online bank stays empty.
+            if (online)
+            {
+                Helper.ShowError("بانک رانندگان آنلاین در این نسخه در دسترس نیست");
+                return;
+            }
             try
             {
 
