@@ -70,10 +70,6 @@ namespace Enterprise.Tests.Renvevia
             Assert.False(hung, "an earlier test left Renvevia hung");
             // Other tests drive their forms on the runner's thread: Mono's context must belong to it, not to this UI thread.
             _ = WindowsFormsSynchronizationContext.AutoInstall;
-            // Under Mono the first SOAP client of the process (part 003's) swaps in System.Web's configuration, without the appSettings.
-            if (ConfigurationManager.AppSettings["IPPanelURL"] == null)
-                typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)
-                    .SetValue(null, Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
             ExceptionDispatchInfo error = null;
             using (var done = new ManualResetEventSlim())
             {
