@@ -191,6 +191,8 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
                 if (!(customerTaskBindingSource.Current is CustomerTask task)) return;
                 if (!(customerBindingSource.Current is Customer customer)) return;
 
+                // Main marks shown alerts in its own context, so the task is read again first.
+                db.Entry(task).Reload();
                 var fm = new TaskDialogForm(task, db);
                 if (fm.ShowDialog() != DialogResult.OK) return;
                 task.TaskNotifyShowDate = task.TaskDate;
