@@ -17,8 +17,18 @@ namespace System.Data.SQLite.EF6.Migrations
         public SQLiteDbConfiguration()
         {
             SetProviderFactoryResolver(new FactoryResolver());
+            SQLiteFunction.RegisterFunction(typeof(CharIndex));
             Loaded += (sender, e) => e.ReplaceService<DbProviderServices>((services, key) =>
                 key as string == "System.Data.SQLite" ? new CreatingProviderServices(services) : services);
+        }
+
+        /// <summary>CHARINDEX(part, text), which EF6 writes for string Contains: the native one
+        /// matches a non-ASCII character on its first UTF-8 byte only (so «رض» was found in «حسن»).</summary>
+        [SQLiteFunction(Name = "CHARINDEX", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private class CharIndex : SQLiteFunction
+        {
+            public override object Invoke(object[] args) =>
+                args[0] is string part && args[1] is string text ? text.IndexOf(part, StringComparison.Ordinal) + 1 : (object)null;
         }
 
         private class FactoryResolver : IDbProviderFactoryResolver
