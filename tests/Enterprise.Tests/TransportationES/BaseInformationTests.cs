@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ClosedXML.Excel;
+using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using TorraNex.TransportationES.DL.Domain.Context;
 using TorraNex.TransportationES.DL.Domain.Entities;
@@ -100,8 +101,7 @@ namespace Enterprise.Tests.TransportationES
             rows.Position = 0;
             Ui.When<AddNewPhoneBookDialogForm>(f => { Fill(f, ("mxTextBox1", "کریمی")); Press(f, "mxSaveButton6"); });
             Press(list, "toolStripButton2");
-            Ui.Settle();
-            Assert.Equal("کریمی", Read(db => db.PhoneBooks.Single(p => p.Mobile1 == "09122222222").LastName));
+            Until(() => Read(db => db.PhoneBooks.Single(p => p.Mobile1 == "09122222222").LastName) == "کریمی");
 
             // Export the checked row to the file picked in the save dialog.
             var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
@@ -111,19 +111,20 @@ namespace Enterprise.Tests.TransportationES
                 Ui.All<ComboBox>(f).Single(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file; // the file name box (Mono's dialog)
                 Ui.All<Button>(f).First(b => b.Text == "Save").PerformClick();
             });
-            Ui.Answer();
+            Ui.Answer(); // then Process.Start finds no program for .xml here: the form's error message
             Press(list, "mxButton4");
             Ui.Settle();
             Assert.Contains("09121111111", File.ReadAllText(file));
             Assert.DoesNotContain("09122222222", File.ReadAllText(file));
 
-            // Search within the group, and move the selected result to another group.
+            // Search within the group, and move the selected result to another group (the move ends in a notice).
             Ui.Get<Control>(list, "SearchTextbox").Text = "رض";
             Press(list, "mxButton1");
             Until(() => rows.Count == 1);
             grid.Rows[0].Selected = true;
             Ui.Get<ToolStripMenuItem>(list, "GroupToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "فرستندگان").PerformClick();
-            Until(() => Read(db => db.PhoneBooks.Where(p => p.Mobile1 == "09122222222").Select(p => p.CustomerGroup.Name).Single()) == "فرستندگان");
+            Until(() => Application.OpenForms.OfType<DesktopAlertWindow>().Any(w => w.Controls[0].Text.Contains("با موفقیت جابجا شد")));
+            Assert.Equal("فرستندگان", Read(db => db.PhoneBooks.Where(p => p.Mobile1 == "09122222222").Select(p => p.CustomerGroup.Name).Single()));
 
             // Delete the current contact, then the selected ones.
             Reloads(list, 1, () => { Ui.Answer(DialogResult.Yes); Press(list, "toolStripButton4"); });
