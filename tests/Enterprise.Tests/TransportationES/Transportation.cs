@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using SmsPanel;
 using Stubs.ProductWebApi;
@@ -42,9 +43,24 @@ namespace Enterprise.Tests.TransportationES
             WebApi.Start("http://127.0.0.1:1367/");
         }
 
+        /// <summary>Brings the forms' awaits back to the test's thread: Mono's own context posts to the first thread
+        /// that used Windows Forms in the process, which is Renvevia's test thread when its tests ran first.</summary>
+        private sealed class ThisThread : SynchronizationContext
+        {
+            private readonly Control control = new Control();
+            public readonly Thread Thread = Thread.CurrentThread;
+            public ThisThread() => control.CreateControl();
+            public override void Post(SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+            public override void Send(SendOrPostCallback d, object state) => control.Invoke(d, state);
+        }
+
+        [ThreadStatic] private static ThisThread context;
+
         /// <summary>Signs in through FrmLogin and returns the main window it opens, or null when sign-in is refused.</summary>
         public static Main SignIn(string user = "مدیر", string password = "123456", bool freshDatabase = true)
         {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(context ?? (context = new ThisThread()));
             if (freshDatabase)
             {
                 CloseAll();
@@ -88,7 +104,7 @@ namespace Enterprise.Tests.TransportationES
         /// <summary>Runs the action from a timer once ready holds (10 s at most), while the forms go on working.</summary>
         public static void After(Func<bool> ready, Action act)
         {
-            var timer = new Timer { Interval = 50 };
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
             var end = DateTime.Now.AddSeconds(10);
             timer.Tick += (s, e) =>
             {
