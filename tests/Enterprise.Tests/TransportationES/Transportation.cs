@@ -48,7 +48,6 @@ namespace Enterprise.Tests.TransportationES
         private sealed class ThisThread : SynchronizationContext
         {
             private readonly Control control = new Control();
-            public readonly Thread Thread = Thread.CurrentThread;
             public ThisThread() => control.CreateControl();
             public override void Post(SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
             public override void Send(SendOrPostCallback d, object state) => control.Invoke(d, state);
