@@ -66,6 +66,8 @@ namespace Enterprise.Tests
 
         private static void Tick()
         {
+            // A form that has closed is not held, so that it can be collected like the program's own.
+            handled.IntersectWith(Application.OpenForms.Cast<Form>());
             var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && !handled.Contains(f)).ToList();
             var next = pending.Count > 0 ? pending.Peek() : default(KeyValuePair<Func<Form, bool>, Action<Form>>);
             var form = next.Key == null ? null : open.LastOrDefault(next.Key);

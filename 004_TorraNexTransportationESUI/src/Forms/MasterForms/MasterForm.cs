@@ -201,6 +201,19 @@ namespace TorraNex.TransportationES.UI.Forms.MasterForms
             }
         }
 
+        /// <summary>
+        /// Under Mono a message box shown over a modal form becomes one of its owned forms and is never disposed.
+        /// A dialog shown with ShowDialog is not disposed either: when both are finalized, Form.Dispose lays the
+        /// dialog out again on the finalizer thread, with fonts the finalizer may have freed already, and the
+        /// program dies. So a closed form lets its owned forms go.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (var owned in OwnedForms)
+                owned.Owner = null;
+            base.OnFormClosed(e);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

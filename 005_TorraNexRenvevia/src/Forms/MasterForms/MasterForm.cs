@@ -73,6 +73,18 @@ namespace TorraNex.Renvevia.Forms
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>
+        /// Under Mono a message box shown over a modal form becomes one of its owned forms and is never disposed;
+        /// when it and the undisposed dialog are finalized, Form.Dispose lays the dialog out on the finalizer thread
+        /// with fonts that may be freed already, and the program dies. So a closed form lets its owned forms go.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            foreach (var owned in OwnedForms)
+                owned.Owner = null;
+            base.OnFormClosed(e);
+        }
+
         private void MasterForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
