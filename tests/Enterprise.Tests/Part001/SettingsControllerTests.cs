@@ -44,6 +44,18 @@ namespace Enterprise.Tests.Part001
             return controller;
         }
 
+        /// <summary>The settings view over the project, shown in the form as the example shows it.</summary>
+        WinFormsSettingsView ShowView(Form form)
+        {
+            var host = new System.ComponentModel.Design.ServiceContainer();
+            host.AddService(typeof(Project), FolderProject.Open(folder));
+            var view = new WinFormsSettingsView(host) { Dock = DockStyle.Fill };
+            form.Controls.Add(view);
+            form.Show();
+            Application.DoEvents();
+            return view;
+        }
+
         [Fact]
         public void ApplyWritesTheSettingsThatAreReadBackAndKeepsTheRestOfTheFile()
         {
@@ -99,14 +111,9 @@ namespace Enterprise.Tests.Part001
         public void TheViewWritesAChangedSkinAndFontBack()
         {
             File.WriteAllText(AppConfig, Config(""));
-            var host = new System.ComponentModel.Design.ServiceContainer();
-            host.AddService(typeof(Project), FolderProject.Open(folder));
             using (var form = new Form())
             {
-                var view = new WinFormsSettingsView(host) { Dock = DockStyle.Fill };
-                form.Controls.Add(view);
-                form.Show();
-                Application.DoEvents();
+                var view = ShowView(form);
                 var skins = Ui.Get<PopupGalleryEdit>(view, "pgSkin");
                 skins.SelectedItem = skins.Items.Cast<GalleryItem>().Single(i => i.Caption == "The Bezier");
                 Ui.Get<CheckEdit>(view, "ceCustomFontBehavior").Checked = true;
@@ -122,6 +129,20 @@ namespace Enterprise.Tests.Part001
                 Assert.Contains($"<value>{family};", text);
                 Assert.False(view.Controller.HasChanges);
             }
+        }
+
+        [Fact]
+        public void TheViewKeepsAStoredDpiAwarenessModeThroughApply()
+        {
+            File.WriteAllText(AppConfig, Config(Settings(("DPIAwarenessMode", "PerMonitorV2"))));
+            using (var form = new Form())
+            {
+                var view = ShowView(form);
+                Assert.True(Ui.Get<CheckEdit>(view, "ceUseDPIAware").Checked);
+                Assert.False(Ui.Get<Button>(view, "btnApply").Enabled);
+                view.Controller.Apply();
+            }
+            Assert.Equal(DpiAwarenessKind.PerMonitorV2, Controller().DpiAwarenessMode.Kind);
         }
     }
 }

@@ -12,18 +12,19 @@ namespace DevExpress.Utils.Extensions
         /// <summary>
         /// Binds the control's property to the data member of the source. Parse turns the control's value into the
         /// member's type, format the member's value into the control's. A read-only member, and Enabled (which also
-        /// follows the control's parent), are shown, never written. The control shows each PropertyChanged of the
-        /// source, without writing back what it is shown.
+        /// follows the control's parent), are shown, never written. The control shows the member's value and each
+        /// PropertyChanged of the source without writing back what it is shown: only the user's changes are written.
         /// </summary>
         public static Binding Bind(this Control control, object dataSource, string propertyName, string dataMember,
             ConvertEventHandler parse = null, ConvertEventHandler format = null)
         {
             bool readOnly = TypeDescriptor.GetProperties(dataSource)[dataMember].IsReadOnly;
             DataSourceUpdateMode mode = readOnly || propertyName == nameof(Control.Enabled) ? DataSourceUpdateMode.Never : DataSourceUpdateMode.OnPropertyChanged;
-            var binding = new Binding(propertyName, dataSource, dataMember, true, mode);
+            var binding = new Binding(propertyName, dataSource, dataMember, true, DataSourceUpdateMode.Never);
             if (parse != null) binding.Parse += parse;
             if (format != null) binding.Format += format;
             control.DataBindings.Add(binding);
+            binding.DataSourceUpdateMode = mode;
             if (dataSource is INotifyPropertyChanged source)
                 source.PropertyChanged += (s, e) =>
                 {

@@ -101,7 +101,10 @@ namespace DevExpress.XtraBars.Ribbon
         void ISupportInitialize.EndInit() { }
     }
 
-    /// <summary>Shows the visible groups and items of its GalleryControl's gallery; a double click reports the item.</summary>
+    /// <summary>
+    /// Shows the visible groups and items of its GalleryControl's gallery, and a visible group with no visible item
+    /// as its EmptyGroupText, where its type declares one; a double click reports the item.
+    /// </summary>
     public class GalleryControlClient : ListView
     {
         GalleryControl galleryControl;
@@ -140,6 +143,8 @@ namespace DevExpress.XtraBars.Ribbon
                     if (image != null) LargeImageList.Images.Add(image);
                     Items.Add(new ListViewItem(item.Caption, image != null ? LargeImageList.Images.Count - 1 : -1, listGroup) { Tag = item });
                 }
+                if (!group.HasVisibleItems() && TypeDescriptor.GetProperties(group)["EmptyGroupText"]?.GetValue(group) is string emptyText)
+                    Items.Add(new ListViewItem(emptyText, listGroup));
             }
             EndUpdate();
         }
