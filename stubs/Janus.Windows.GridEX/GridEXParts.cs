@@ -92,7 +92,8 @@ namespace Janus.Windows.GridEX
 
     public class GridEXCell
     {
-        private object value;
+        private object value, edited;
+        private bool isEdited;
 
         internal GridEXCell(GridEXRow row, GridEXColumn column)
         {
@@ -108,17 +109,33 @@ namespace Janus.Windows.GridEX
         private PropertyDescriptor Property =>
             Column.DataMember == null ? null : TypeDescriptor.GetProperties(Row.DataRow)[Column.DataMember];
 
-        /// <summary>The bound item's property value; the check mark for the selector column; a kept value for other unbound columns.</summary>
+        /// <summary>
+        /// The bound item's property value (or the grid's edit not yet written to it); the check mark for the
+        /// selector column; a kept value for other unbound columns.
+        /// </summary>
         public object Value
         {
-            get => Column.ActAsSelector ? Row.IsChecked : Property != null ? Property.GetValue(Row.DataRow) : value;
+            get => isEdited ? edited : Column.ActAsSelector ? Row.IsChecked : Property != null ? Property.GetValue(Row.DataRow) : value;
             set
             {
+                isEdited = false;
                 if (Column.ActAsSelector) Row.IsChecked = value is true;
                 else if (Property != null) Property.SetValue(Row.DataRow, value);
                 else this.value = value;
                 Row.Grid.Invalidate();
             }
+        }
+
+        /// <summary>An edit made in the grid: the cell shows it at once, the bound item gets it from WriteEdit.</summary>
+        internal void Edit(object newValue)
+        {
+            edited = newValue;
+            isEdited = true;
+        }
+
+        internal void WriteEdit()
+        {
+            if (isEdited) Value = edited;
         }
     }
 

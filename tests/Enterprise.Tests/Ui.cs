@@ -122,9 +122,11 @@ namespace Enterprise.Tests
             throw new MissingMethodException(owner.GetType().Name, name);
         }
 
-        /// <summary>Invokes a control's event handler as a click does (the handlers are private).</summary>
+        /// <summary>Invokes a control's event handler as a click does (the handlers are private); a control on a tab page once its tab is chosen.</summary>
         public static void Click(Control control)
         {
+            for (var parent = control.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage page && page.Parent is TabControl tabs) tabs.SelectedTab = page;
             if (control is Button button) button.PerformClick();
             else Call(control, "OnClick", EventArgs.Empty);
             Application.DoEvents();

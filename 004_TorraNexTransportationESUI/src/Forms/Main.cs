@@ -30,7 +30,8 @@ namespace TorraNex.TransportationES.UI.Forms
         public Main()
         {
             InitializeComponent();
-            CheckPermissionControls.AddRange(tabControl1.TabPages.Cast<TabPage>());
+            // One instance turns on the notices' markup and right-to-left layout.
+            new NotificationService();
             CheckPermissionControls.AddRange(tabControl1.TabPages.Cast<TabPage>().SelectMany(p => p.Controls.Cast<Control>()));
         }
 
@@ -43,6 +44,8 @@ namespace TorraNex.TransportationES.UI.Forms
                 foreach (var page in tabControl1.TabPages.Cast<TabPage>().ToList())
                     if (SharedObject.CurrentUser.Permissions.All(p => p.Key != page.Name))
                         tabControl1.TabPages.Remove(page);
+                // Under Mono the page that takes the place of a removed selected page stays hidden.
+                tabControl1.SelectedTab?.Show();
             }
             catch (Exception ex)
             {
@@ -78,14 +81,15 @@ namespace TorraNex.TransportationES.UI.Forms
         }
 
         /// <summary>
-        /// Shows a dialog for a new entity and saves the entity when the dialog returns OK.
+        /// Shows a dialog for a new entity and saves the entity when the dialog returns OK; a null
+        /// dialog (the caller gave up before it) saves nothing.
         /// </summary>
         private static void AddNew<T>(Func<TransportationESDbContext, T, Form> dialog, T entity) where T : class
         {
             using (var db = new TransportationESDbContext())
             using (var form = dialog(db, entity))
             {
-                if (form.ShowDialog() != DialogResult.OK)
+                if (form == null || form.ShowDialog() != DialogResult.OK)
                     return;
                 db.Set<T>().Add(entity);
                 db.SaveChanges();
@@ -122,6 +126,14 @@ namespace TorraNex.TransportationES.UI.Forms
         private void SenderAccountingButton_Click(object sender, EventArgs e) =>
             Open(() => AddNew((db, p) =>
             {
+                // The payment dialog has no sender field: the sender is picked first, and cancelling the picker makes no payment.
+                using (var picker = new SenderListDialogForm(db))
+                {
+                    if (picker.ShowDialog() != DialogResult.OK)
+                        return null;
+                    p.SenderName = picker.SenderCommision.SenderName;
+                    p.SenderNation = picker.SenderCommision.SenderNation;
+                }
                 p.ModifyUser = SharedObject.CurrentUser.GetCurrentContextUser(db);
                 return new AddSenderPaymentDialogForm(db, p);
             }, new SenderPayment { Datetime = DateTime.Now, LastModifyDateTime = DateTime.Now }));

@@ -12,7 +12,6 @@ namespace TorraNex.TransportationES.UI.Infrastructure
     public static class Helper
     {
         private const MessageBoxOptions Rtl = MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading;
-        private static NotificationService notificationService;
 
         #region Messages
 
@@ -32,8 +31,6 @@ namespace TorraNex.TransportationES.UI.Infrastructure
         /// </summary>
         public static void ShowNotify(string title, string body, int kind)
         {
-            if (notificationService == null)
-                notificationService = new NotificationService();
             NotificationService.Show(title, body, kind == 1);
         }
 

@@ -136,7 +136,7 @@ namespace Enterprise.Tests.TransportationES
             }
             Act.Until(() => Totals(form)[0] == "2");
             Assert.Equal(new[] { "2", "900,000", "800,000" }, Totals(form));
-            Assert.Contains("به  600000 برای کمسیون", Read(c => c.AccountingReportDailies.Single(p => p.BLNumber == 101).Description));
+            Assert.Contains("ویرایش از 500000 به  600000 برای کمسیون", Read(c => c.AccountingReportDailies.Single(p => p.BLNumber == 101).Description));
 
             // The loading fee of each sender fills the rows that have none.
             Ui.Answer(DialogResult.Yes);
@@ -229,7 +229,22 @@ namespace Enterprise.Tests.TransportationES
         [Fact]
         public void MainSavesASenderPaymentABijakSenderAndABijakDriverEachRefusingAnEmptyField()
         {
+            // Each save's notice shows its text, not its markup.
+            DevComponents.DotNetBar.Controls.DesktopAlert.TextMarkupEnabled = false;
+            var notices = new List<string>();
+            EventHandler notice = (s, e) => notices.Add(((Form)s).Controls[0].Text.Trim());
+            DevComponents.DotNetBar.Controls.DesktopAlert.BeforeAlertDisplayed += notice;
             var main = Transportation.SignIn();
+            Put(Offline("بازرگانی الف", "111", null), Offline("بازرگانی ب", "222", null));
+            // The payment's sender is picked first: cancelling the picker makes no payment.
+            Act.When<SenderListDialogForm>(s => s.DialogResult = DialogResult.Cancel);
+            Ui.Click(Ui.Get<Control>(main, "SenderAccountingButton"));
+            Act.When<SenderListDialogForm>(s =>
+            {
+                var senders = Ui.Get<BindingSource>(s, "senderCommisionBindingSource");
+                senders.Position = senders.List.Cast<SenderCommisionViewModel>().ToList().FindIndex(p => p.SenderName == "بازرگانی ب");
+                Ui.Click(Ui.Get<Control>(s, "mxSaveButton6"));
+            });
             var cases = new (string button, Type dialog, string box, string value, string refusal)[]
             {
                 ("SenderAccountingButton", typeof(AddSenderPaymentDialogForm), "mxTextBox1", "1200000", "لطفا مبلغ را وارد نمائید"),
@@ -252,10 +267,12 @@ namespace Enterprise.Tests.TransportationES
             using (var db = new TransportationESDbContext())
             {
                 var payment = db.SenderPayments.Single();
-                Assert.Equal((1200000, "مدیر", DateTime.Today), (payment.Amount, payment.ModifyUser.UserName, payment.Datetime.Date));
+                Assert.Equal((1200000, "مدیر", DateTime.Today, "بازرگانی ب", "222"), (payment.Amount, payment.ModifyUser.UserName, payment.Datetime.Date, payment.SenderName, payment.SenderNation));
                 Assert.Equal("بازرگانی نو", db.BijakSenders.Single().Name);
                 Assert.Equal("راننده نو", db.BijakDrivers.Single().Name);
             }
+            Assert.Equal(Enumerable.Repeat("با موفقیت ذخیره شد", 3), notices);
+            DevComponents.DotNetBar.Controls.DesktopAlert.BeforeAlertDisplayed -= notice;
         }
     }
 

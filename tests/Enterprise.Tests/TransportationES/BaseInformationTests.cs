@@ -31,17 +31,12 @@ namespace Enterprise.Tests.TransportationES
             }
         }
 
-        /// <summary>Clicks a button or a tool strip item of the form (a button on a tab page once its tab is chosen).</summary>
+        /// <summary>Clicks a button or a tool strip item of the form.</summary>
         private static void Press(object owner, string name)
         {
             var item = Ui.Get<object>(owner, name);
             if (item is ToolStripItem strip) strip.PerformClick();
-            else
-            {
-                for (var parent = ((Control)item).Parent; parent != null; parent = parent.Parent)
-                    if (parent is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-                Ui.Click((Control)item);
-            }
+            else Ui.Click((Control)item);
             Application.DoEvents();
         }
 
@@ -167,10 +162,10 @@ namespace Enterprise.Tests.TransportationES
             var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
 
-            // A phone's export: a stored number takes the card's name, a new one is added, a land line is left out.
+            // A phone's export: a stored number takes the card's name, a new one (in Persian digits) is added, a land line is left out.
             var vcf = Path.Combine(folder, "contacts.vcf");
             File.WriteAllText(vcf, "BEGIN:VCARD\r\nVERSION:3.0\r\nFN:مریم\r\nTEL;TYPE=CELL:+989124444444\r\nEND:VCARD\r\n" +
-                "BEGIN:VCARD\r\nVERSION:2.1\r\nN:;سارا;;;\r\nTEL;CELL:09125555555\r\nTEL;HOME:02155555555\r\nEND:VCARD\r\n");
+                "BEGIN:VCARD\r\nVERSION:2.1\r\nN:;سارا;;;\r\nTEL;CELL:۰۹۱۲۵۵۵۵۵۵۵\r\nTEL;HOME:02155555555\r\nEND:VCARD\r\n");
             Reloads(list, 2, () =>
             {
                 Ui.When<ImportVcfDialogForm>(f => { Fill(f, ("fileNameTextbox", vcf)); Press(f, "mxSaveButton6"); });

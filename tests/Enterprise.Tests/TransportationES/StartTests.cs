@@ -24,7 +24,12 @@ namespace Enterprise.Tests.TransportationES
         {
             var main = Transportation.SignIn();
             Assert.NotNull(main);
-            Assert.Equal(5, Ui.Get<TabControl>(main, "tabControl1").TabPages.Count);
+            var tabs = Ui.Get<TabControl>(main, "tabControl1");
+            Assert.Equal(5, tabs.TabPages.Count);
+            // A chosen tab shows its own buttons alone.
+            tabs.SelectedIndex = 4;
+            Application.DoEvents();
+            Assert.Equal(new[] { tabs.SelectedTab }, tabs.TabPages.Cast<TabPage>().Where(p => p.Visible));
             Assert.Equal("مدیر", Factory.Resolve<ISharedObject>().CurrentUser.UserName);
             Transportation.CloseAll();
 
@@ -75,7 +80,7 @@ namespace Enterprise.Tests.TransportationES
             var dialogs = new (string, Type)[]
             {
                 ("EblOfflineListButton", typeof(EBLListDialogForm)), ("PermissionButton", typeof(AddPermissionDialogForm)),
-                ("BlackListButton", typeof(AddBlackNumberDialogForm)), ("SenderAccountingButton", typeof(AddSenderPaymentDialogForm)),
+                ("BlackListButton", typeof(AddBlackNumberDialogForm)), ("SenderAccountingButton", typeof(SenderListDialogForm)),
                 ("SettingButton", typeof(SettingDialogForm)), ("ChangePasswordButton", typeof(ChangePasswordDialogForm)),
                 ("bijakSenderButton", typeof(BijakSenderAddDialogForm)), ("BijakDriverButton", typeof(BijakDriverAddDialogForm)),
             };

@@ -127,7 +127,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                         if (string.IsNullOrEmpty(number)) continue;
                         // Normalized before both validation and lookup so stored and searched
                         // numbers have the same form.
-                        var validMobile = number.OptimizePhoneNumber().PersianToEnglishDigit();
+                        var validMobile = number.PersianToEnglishDigit().OptimizePhoneNumber();
                         if (validMobile.ValidatePhoneNumber())
                         {
                             var pb = this.db.PhoneBooks.FirstOrDefault(p => p.Mobile1 == validMobile);
