@@ -4,7 +4,8 @@
 // unpaid), road distance and fare, and Renvevia's customer packages, OTP sign-in (TransportationES
 // registers a new number's company with it), the account (sender panel) of each mobile, notifications,
 // uploads and Bale messages. What is posted is kept in memory; the fixed data (packages,
-// cities, Renvevia customers) is the embedded Data.json.
+// cities, Renvevia customers) is the embedded Data.json. The operator approves or refuses a new
+// SMS pattern with a line typed at its console: "approve <id>" or "refuse <id>".
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,6 +14,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
+using System.Runtime.InteropServices;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 
@@ -27,8 +29,20 @@ namespace Stubs.ProductWebApi
             foreach (var key in args.Skip(1)) server.RegisterKey(key);
             server.Start(args.Length > 0 ? args[0] : "http://127.0.0.1:1367/");
             Console.WriteLine("ProductWebApi stand-in listening on " + (args.Length > 0 ? args[0] : "http://127.0.0.1:1367/"));
+            // The operator's lines (1 Confirm, 2 Reject). Started in the background of a terminal (&), it
+            // leaves the console alone: reading it would stop the server.
+            var input = tcgetpgrp(0) == -1 || tcgetpgrp(0) == getpgrp() ? new StreamReader(Console.OpenStandardInput()) : StreamReader.Null;
+            for (string line; (line = input.ReadLine()) != null;)
+            {
+                var words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length == 2 && (words[0] == "approve" || words[0] == "refuse") && int.TryParse(words[1], out var id))
+                    server.SetPatternStatus(id, words[0] == "approve" ? 1 : 2);
+            }
             Thread.Sleep(Timeout.Infinite);
         }
+
+        [DllImport("libc")] private static extern int tcgetpgrp(int fd);
+        [DllImport("libc")] private static extern int getpgrp();
 
         private readonly JObject data = JObject.Parse(new StreamReader(typeof(ProductWebApiServer).Assembly.GetManifestResourceStream("Data.json")).ReadToEnd());
         private readonly HashSet<string> keys = new HashSet<string>(), paid = new HashSet<string>();
@@ -71,6 +85,7 @@ namespace Stubs.ProductWebApi
                     posted.Remove("IsDefaultStr"); posted.Remove("PatternStatusStr");
                     posted["PatternStatus"] = 0;
                     if (index < 0) { posted["Id"] = ++lastId; patterns.Add(posted); } else patterns[index] = posted;
+                    Console.WriteLine($"Pattern {posted["Id"]} waits for approval (approve {posted["Id"]} / refuse {posted["Id"]}): {posted["Body"]}");
                     return (200, true);
                 },
                 ["Pattern/DeletePattern"] = c =>
