@@ -31,7 +31,8 @@ namespace Stubs.ProductWebApi
             Console.WriteLine("ProductWebApi stand-in listening on " + (args.Length > 0 ? args[0] : "http://127.0.0.1:1367/"));
             // The operator's lines (1 Confirm, 2 Reject). Started in the background of a terminal (&), it
             // leaves the console alone: reading it would stop the server.
-            var input = tcgetpgrp(0) == -1 || tcgetpgrp(0) == getpgrp() ? new StreamReader(Console.OpenStandardInput()) : StreamReader.Null;
+            var terminalGroup = tcgetpgrp(0);
+            var input = terminalGroup == -1 || terminalGroup == getpgrp() ? new StreamReader(Console.OpenStandardInput()) : StreamReader.Null;
             for (string line; (line = input.ReadLine()) != null;)
             {
                 var words = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
 using Janus.Windows.GridEX;
 using TorraNex.TransportationES.DL.Domain.Context;
 using TorraNex.TransportationES.DL.Domain.Entities;
@@ -230,10 +231,10 @@ namespace Enterprise.Tests.TransportationES
         public void MainSavesASenderPaymentABijakSenderAndABijakDriverEachRefusingAnEmptyField()
         {
             // Each save's notice shows its text, not its markup.
-            DevComponents.DotNetBar.Controls.DesktopAlert.TextMarkupEnabled = false;
+            DesktopAlert.TextMarkupEnabled = false;
             var notices = new List<string>();
             EventHandler notice = (s, e) => notices.Add(((Form)s).Controls[0].Text.Trim());
-            DevComponents.DotNetBar.Controls.DesktopAlert.BeforeAlertDisplayed += notice;
+            DesktopAlert.BeforeAlertDisplayed += notice;
             var main = Transportation.SignIn();
             Put(Offline("بازرگانی الف", "111", null), Offline("بازرگانی ب", "222", null));
             // The payment's sender is picked first: cancelling the picker makes no payment.
@@ -272,7 +273,7 @@ namespace Enterprise.Tests.TransportationES
                 Assert.Equal("راننده نو", db.BijakDrivers.Single().Name);
             }
             Assert.Equal(Enumerable.Repeat("با موفقیت ذخیره شد", 3), notices);
-            DevComponents.DotNetBar.Controls.DesktopAlert.BeforeAlertDisplayed -= notice;
+            DesktopAlert.BeforeAlertDisplayed -= notice;
         }
     }
 
