@@ -157,18 +157,27 @@ namespace Enterprise.Tests.Renvevia
         [Fact]
         public void ImportsContactsFromAVcfFile() => Run(app =>
         {
-            var file = Vcf(("Sara", "+989125550005"), ("Reza", "09125550006"));
+            var file = Vcf(("Sara", "+989125550005"), ("Reza", "۰۹۱۲۵۵۵۰۰۰۶"));
             Ui.When<ImportFromVcfDialogForm>(f =>
             {
-                Ui.Get<MxTextBox>(f, "fileNameTextbox").Text = file;
+                // First pressed with no file chosen: the error, and the dialog still imports afterwards.
                 Ui.Answer(DialogResult.Yes);
-                f.BeginInvoke((Action)(() => Press(f, "mxSaveButton6")));
+                Ui.Answer();
+                f.BeginInvoke((Action)(() =>
+                {
+                    Press(f, "mxSaveButton6");
+                    Ui.Get<MxTextBox>(f, "fileNameTextbox").Text = file;
+                    Ui.Answer(DialogResult.Yes);
+                    Press(f, "mxSaveButton6");
+                }));
             });
             app.Click("ImportFromMobilr");
             Until(() => app.Rows.Count == 5);
+            Assert.Contains("فایل را انتخاب کنید", Ui.Messages);
             app.Open(CustomerGroup.MyCustomerName);
             app.Shows(Ali, Zahra, "Sara", "Reza");
             Assert.Equal("09125550005", Read(db => db.Customers.Single(c => c.CustomerName == "Sara").CustomerPhone));
+            Assert.Equal("09125550006", Read(db => db.Customers.Single(c => c.CustomerName == "Reza").CustomerPhone));
         });
 
         [Fact]

@@ -55,6 +55,8 @@ namespace TorraNex.Renvevia.Forms.DialogForm
 
                 if (!Helper.ValidationWithcheckZero(fileNameTextbox))
                 {
+                    // Cleared so a later click can start an import once a file is chosen.
+                    source = null;
                     Helper.ShowError("فایل را انتخاب کنید");
                     return;
                 }
@@ -103,7 +105,7 @@ namespace TorraNex.Renvevia.Forms.DialogForm
 
                             if (!string.IsNullOrEmpty(number))
                             {
-                                var validMobile = number.OptimizePhoneNumber().PersianToEnglishDigit();
+                                var validMobile = number.PersianToEnglishDigit().OptimizePhoneNumber();
                                 // Duplicates are tested on the normalised number, by a linear scan
                                 // of Customers for each phone.
                                 if (validMobile.ValidatePhoneNumber() && !Customers.Any(p => p.CustomerPhone == validMobile))
