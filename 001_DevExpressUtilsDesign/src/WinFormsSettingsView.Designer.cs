@@ -406,6 +406,7 @@ namespace DevExpress.Utils.Design {
 			((System.ComponentModel.ISupportInitialize)(this.feFont.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.ceCustomFontBehavior.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.ceRegisterBonusSkins.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.scrollableControl)).EndInit();
 			this.scrollableControl.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.contentPanel)).EndInit();
 			this.contentPanel.ResumeLayout(false);
