@@ -51,9 +51,8 @@ namespace TorraNex.TransportationES.DL.PrineDex
                 // are loaded. A null start returns every row, even when end is set.
                 if (start is null)
                     return  (await query1).ToList();
-                // If start is set and end is null, the lifted comparison is false, so no row
-                // passes.
-                return (await query1).Where(p => p.BlDateTime >= start && p.BlDateTime <= end).ToList();
+                // If start is set and end is null, the range has no upper bound.
+                return (await query1).Where(p => p.BlDateTime >= start && (end is null || p.BlDateTime <= end)).ToList();
             }
         }
     }
