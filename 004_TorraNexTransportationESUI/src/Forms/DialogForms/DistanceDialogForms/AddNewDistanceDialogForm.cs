@@ -315,7 +315,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms.DistanceDialogForms
 
                 // Old details are marked Deleted and removed by the SaveChangesAsync below, before
                 // any new details are generated. Clear then empties the in-memory collection.
-                tariff.TariffDetails.ForEach(p =>
+                tariff.TariffDetails.ToList().ForEach(p =>
                 {
                     db.Entry(p).State = EntityState.Deleted;
                 });
