@@ -15,6 +15,8 @@ namespace Microsoft.Office.Interop.Excel
     public class Application
     {
         public Workbooks Workbooks { get; } = new Workbooks();
+        /// <summary>Open reads the whole file and holds nothing open, so there is nothing to end.</summary>
+        public void Quit() { }
     }
 
     public class Workbooks
@@ -46,6 +48,8 @@ namespace Microsoft.Office.Interop.Excel
         public Workbook(Sheets sheets) => Sheets = sheets;
         public Sheets Sheets { get; }
         public Sheets Worksheets => Sheets;
+        /// <summary>The file was closed once it was read; the arguments of Excel's Close are accepted and ignored.</summary>
+        public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null) { }
     }
 
     public class Sheets

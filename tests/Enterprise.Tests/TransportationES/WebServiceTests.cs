@@ -72,25 +72,47 @@ namespace Enterprise.Tests.TransportationES
             var form = Transportation.Open<SmsPatternListDockForm>(Transportation.SignIn(), "smsPatternListButton");
             var sheet = Transportation.Sheet(new[] { "نام", "عنوان", "متن" }, new[] { "Elam-Bar-Import", "اعلام بار", "بار %token به %token2" },
                 new[] { "", "بی نام", "متن" }, new[] { "Elam-Bar-Emroz", "تکراری", "متن" }, new[] { "Elam-Bar-Fori2", "اعلام فوری", "فوری %token" });
+            var keptOnNo = false;
             Ui.When<ImportSmsPatternDialogForm>(f =>
             {
                 Control<MxTextBox>(f, "fileNameTextbox").Text = sheet;
                 Ui.Click(Control<Control>(f, "mxSaveButton6"));
-                // Then «لغو», which asks before it stops the import and closes.
+                // Then «لغو», which asks before it stops the import and closes; a No keeps the dialog.
                 Transportation.After(() => Control<ProgressBar>(f, "progressBar1").Value == 2, () =>
                 {
+                    Ui.Answer(DialogResult.No);
+                    Ui.Click(Control<Control>(f, "mxSaveButton7"));
+                    keptOnNo = f.DialogResult == DialogResult.None;
                     Ui.Answer(DialogResult.Yes);
                     Ui.Click(Control<Control>(f, "mxSaveButton7"));
                 });
             });
             // The designer hides the import button; its handler is what a click would run.
             Ui.Call(form, "toolStripButton4_Click", null, EventArgs.Empty);
+            Assert.True(keptOnNo);
             using (var db = new TransportationESDbContext())
             {
                 Assert.Equal(6, db.SmsPatterns.Count());
                 Assert.Equal(new[] { ("Elam-Bar-Fori2", "اعلام فوری", "فوری token"), ("Elam-Bar-Import", "اعلام بار", "بار token به token2") },
                     db.SmsPatterns.Where(p => p.Name == "Elam-Bar-Import" || p.Name == "Elam-Bar-Fori2").OrderBy(p => p.Name).ToList().Select(p => (p.Name, p.Title, p.Body)));
             }
+
+            // 502 used rows end in a batch of one row, which is imported too.
+            var rows = new[] { new[] { "نام", "عنوان", "متن" }, new[] { "Elam-Bar-First", "اول", "متن" } }
+                .Concat(Enumerable.Repeat(new[] { "", "بی نام", "متن" }, 499)).Concat(new[] { new[] { "Elam-Bar-Last", "آخر", "متن" } }).ToArray();
+            Ui.When<ImportSmsPatternDialogForm>(f =>
+            {
+                Control<MxTextBox>(f, "fileNameTextbox").Text = Transportation.Sheet(rows);
+                Ui.Click(Control<Control>(f, "mxSaveButton6"));
+                Transportation.After(() => Control<ProgressBar>(f, "progressBar1").Value == 2, () =>
+                {
+                    Ui.Answer(DialogResult.Yes);
+                    Ui.Click(Control<Control>(f, "mxSaveButton7"));
+                });
+            });
+            Ui.Call(form, "toolStripButton4_Click", null, EventArgs.Empty);
+            using (var db = new TransportationESDbContext())
+                Assert.True(db.SmsPatterns.Any(p => p.Name == "Elam-Bar-Last"));
         }
 
         [Fact]

@@ -113,7 +113,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                     // is copied first, so the lambda never reads the source field.
                     await Task.Factory.StartNew(() => Proccess(startRow, endRow, token));
 
-                    if (index >= range.Rows.Count)
+                    if (index > range.Rows.Count)
                     {
                         break;
                     }
@@ -179,8 +179,8 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             try
             {
                 // If no import has been started yet, the button simply closes the dialog. Once an
-                // import has begun, it asks for confirmation and then only signals cancellation,
-                // which stops the work at the next row.
+                // import has begun, it asks for confirmation, then signals cancellation, which
+                // stops the work at the next row, and closes the dialog.
                 if (source == null)
                 {
                     DialogResult = DialogResult.Cancel;
@@ -193,6 +193,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                     return;
                 }
                 source.Cancel();
+                DialogResult = DialogResult.Cancel;
             }
             catch (Exception ex)
             {
@@ -205,6 +206,11 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && xlApp != null)
+            {
+                xlWorkBook?.Close(false);
+                xlApp.Quit();
             }
             base.Dispose(disposing);
         }
@@ -373,7 +379,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             this.mxSaveButton7.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.mxSaveButton7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.mxSaveButton7.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.mxSaveButton7.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.mxSaveButton7.DialogResult = System.Windows.Forms.DialogResult.None;
             this.mxSaveButton7.Image = TorraNex.TransportationES.UI.Properties.Resources.exit;
             this.mxSaveButton7.Location = new System.Drawing.Point(3, 120);
             this.mxSaveButton7.Name = "mxSaveButton7";
