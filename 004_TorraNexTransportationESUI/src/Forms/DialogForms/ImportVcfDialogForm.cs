@@ -93,6 +93,9 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             catch (Exception exception)
             {
                 PleasWaitHide();
+                this.source = null;
+                this.mxSaveButton6.Enabled = true;
+                this.mxLabel2.Visible = this.progress1.Visible = false;
                 exception.ShowError();
             }
         }
