@@ -288,16 +288,21 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
 
                     // The three commands share one connection. It is the single user allowed in
                     // while the database is in single-user mode.
-                    name = " RESTORE DATABASE  TransportationESDb FROM DISK = @path WITH REPLACE";
-                    com = new System.Data.SqlClient.SqlCommand(name, con);
-                    com.Parameters.AddWithValue("@path", RestoreFileNameDialogTextbox.Text);
-                    await Task.Run((() => { com.ExecuteNonQuery(); }));
-
-                    // Put the database back in multi-user mode so the restarted app can connect
-                    // again.
-                    name = "Alter Database TransportationESDb   SET MULTI_USER  With ROLLBACK IMMEDIATE";
-                    com = new System.Data.SqlClient.SqlCommand(name, con);
-                    await Task.Run((() => { com.ExecuteNonQuery(); }));
+                    try
+                    {
+                        name = " RESTORE DATABASE  TransportationESDb FROM DISK = @path WITH REPLACE";
+                        com = new System.Data.SqlClient.SqlCommand(name, con);
+                        com.Parameters.AddWithValue("@path", RestoreFileNameDialogTextbox.Text);
+                        await Task.Run((() => { com.ExecuteNonQuery(); }));
+                    }
+                    finally
+                    {
+                        // Put the database back in multi-user mode so the restarted app can connect
+                        // again.
+                        name = "Alter Database TransportationESDb   SET MULTI_USER  With ROLLBACK IMMEDIATE";
+                        com = new System.Data.SqlClient.SqlCommand(name, con);
+                        await Task.Run((() => { com.ExecuteNonQuery(); }));
+                    }
                     con.Close();
                     ts.Complete();
                     PleasWaitHide();
