@@ -96,6 +96,14 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms {
             }
             catch (Exception exception) {
                 exception.ShowError();
+                try {
+                    db.SaveChanges();
+                }
+                catch (Exception saveException) {
+                    saveException.ShowError();
+                }
+                DialogResult = DialogResult.Cancel;
+                Close();
             }
         }
 
