@@ -121,6 +121,9 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.AccountingdockForms
             }
             catch (Exception ex)
             {
+                // Rows whose delete was refused are put back unchanged, so later saves don't retry it.
+                foreach (var entry in db.ChangeTracker.Entries<SenderCommision>().Where(p => p.State == EntityState.Deleted).ToList())
+                    entry.State = EntityState.Unchanged;
                 ex.ShowError(true);
             }
         }
