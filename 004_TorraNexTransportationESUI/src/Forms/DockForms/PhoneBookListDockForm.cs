@@ -65,6 +65,8 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms
                         var customerGroup = itemTag as CustomerGroup;
                         if (customerGroup == null) return;
                         PleasWaitShow();
+                        try
+                        {
                         await Task.Run(() =>
                         {
                             foreach (var row in rows)
@@ -85,6 +87,13 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms
                             // All reassignments go out in one SaveChanges call after the loop.
                             db.SaveChanges();
                         });
+                        }
+                        catch (Exception ex)
+                        {
+                            PleasWaitHide();
+                            ex.ShowError();
+                            return;
+                        }
                         PleasWaitHide();
                         // Only entity properties changed, not the list, so the bindings are reset
                         // to make the grid show the new group.
@@ -211,6 +220,8 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms
                     stream = new System.IO.FileStream(sf.FileName,
                         System.IO.FileMode.Create);
                     gridEXExporter1.Export(stream);
+                    stream.Close();
+                    stream = null;
                     // Opens the exported file in whatever program the system associates with .xml.
                     System.Diagnostics.Process.Start(sf.FileName);
                 }
