@@ -557,6 +557,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         {
             // The cost label updates only when a positive per-message price came from the account.
             // Otherwise it keeps its previous text.
+            totalSmsCost = contacts.Count() * balePrice;
             if (balePrice > 0)
             {
                 smsCostLabel.Text = totalSmsCost.ToString("#,##0") + " ریال";
@@ -634,12 +635,16 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
                 var frm = new ImportPhoneNumberFromExcellDialogForm();
                 if (frm.ShowDialog() != DialogResult.OK)
                     return;
-                // Duplicates are removed only within the imported file, keeping the first row per
-                // number. These rows bypass AddToContactList, so they are not normalised,
-                // validated, checked against the black list or against contacts already in the
-                // list. The total and cost labels are also not refreshed here.
+                // Duplicates within the imported file are removed first, keeping the first row per
+                // number. Each row then goes through AddToContactList, which normalises,
+                // validates and checks it against the black list and contacts already in the
+                // list. The total and cost labels are refreshed once afterwards.
                 var group = frm.contactViewModels.GroupBy(p => p.PhoneNumber).Select(p => p.First()).ToList();
-                contacts.AddRange(group);
+                foreach (var item in group)
+                {
+                    AddToContactList(item, false);
+                }
+                RefreshTotalContacts();
                 contactViewModelBindingSource.ResetBindings(true);
             }
             catch (Exception exception)
