@@ -129,12 +129,20 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 
         private async void MxSaveButton2_Click(object sender, EventArgs e)
         {
-            PleasWaitShow();
-            await smsManager.GetReceivedSms(Helper.GetSetting(AppSettingKey.ReceivedSmsNumber));
-            // LoadData is not awaited, so the wait indicator may be hidden before the reload
-            // finishes.
+            try
+            {
+                PleasWaitShow();
+                await smsManager.GetReceivedSms(Helper.GetSetting(AppSettingKey.ReceivedSmsNumber));
+            }
+            catch (Exception exception)
+            {
+                exception.ShowError(true);
+            }
+            finally
+            {
+                PleasWaitHide();
+            }
             LoadData();
-            PleasWaitHide();
         }
     }
 }
