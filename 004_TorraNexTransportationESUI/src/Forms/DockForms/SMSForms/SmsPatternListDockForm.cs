@@ -153,16 +153,16 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 
         }
 
-        private void toolStripButton4_Click(object sender, EventArgs e)
+        private async void toolStripButton4_Click(object sender, EventArgs e)
         {
             try
             {
                 var f = new ImportSmsPatternDialogForm(_db);
                 if (f.ShowDialog() != DialogResult.OK) return;
 
-                // Reloads from the local database rather than the service, so the grid then lists
-                // SmsPatterns rows.
-                smsPatternBindingSource.DataSource = _db.SmsPatterns.ToList();
+                // Reloads from the service, so the grid keeps listing pattern view models that
+                // edit and delete can use.
+                smsPatternBindingSource.DataSource = await _webServiceProvider.GetPatterns(Helper.GetSetting(AppSettingKey.ApiKey));
             }
             catch (Exception ex)
             {
