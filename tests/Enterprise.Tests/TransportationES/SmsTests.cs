@@ -166,6 +166,7 @@ namespace Enterprise.Tests.TransportationES
             Assert.True(Transportation.Until(() => details.Count == 3 && details.Cast<SmsMessageDetail>().All(d => d.SmsMessageStatus == SmsMessageStatus.Delivered)));
             Assert.Equal(sent.Select(m => m.Id).OrderBy(i => i), details.Cast<SmsMessageDetail>().Select(d => d.SmsServerId).OrderBy(i => i));
             Assert.Equal("تحویل داده شده", details.Cast<SmsMessageDetail>().First().SmsMessageStatusStr);
+            Assert.True(Control<ToolStripButton>(report, "refreshbutton").Enabled);
         }
 
         [Fact]

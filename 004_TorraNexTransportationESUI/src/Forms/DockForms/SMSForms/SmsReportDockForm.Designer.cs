@@ -74,7 +74,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
             // 
             this.bindingNavigator2.AddNewItem = null;
             this.bindingNavigator2.CountItem = null;
-            this.bindingNavigator2.DeleteItem = this.refreshbutton;
+            this.bindingNavigator2.DeleteItem = null;
             this.bindingNavigator2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.refreshbutton});
             this.bindingNavigator2.Location = new System.Drawing.Point(0, 0);
