@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Entity;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using TorraNex.TransportationES.DL.Domain.Context;
 using TorraNex.TransportationES.DL.Domain.Entities;
@@ -50,6 +51,10 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 
         private async void RefreshData()
         {
+            try
+            {
+            // Yields first so the caller's finally runs before the wait indicator is shown.
+            await Task.Yield();
             PleasWaitShow();
 
             // Delivery states are refreshed before the query so the grid shows current statuses.
@@ -89,8 +94,16 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
             // Rows are ordered by parent message Id, newest first, so a message's recipients stay
             // together.
             smsMessageDetailBindingSource.DataSource = await smsmessageDetailsQuery.OrderByDescending(p=>p.SmsMessage.Id).ToListAsync();
-
-            PleasWaitHide();
+            }
+            catch (Exception ex)
+            {
+                PleasWaitHide();
+                ex.ShowError();
+            }
+            finally
+            {
+                PleasWaitHide();
+            }
         }
         
         private void mxSaveButton1_Click(object sender, EventArgs e)
