@@ -103,7 +103,7 @@ namespace TorraNex.TransportationES.UI.Services
 
         /// <summary>
         /// ebl selects the duplicate key, BLNumber when true and ShomareBarnameh when false.
-        /// Failures are swallowed, so nothing is saved when any item fails.
+        /// Failures are passed to the caller, and nothing is saved when any item fails.
         /// </summary>
         public async Task AddToOfflineEbl(List<SabaReturnModel> list, bool ebl)
         {
@@ -153,7 +153,7 @@ namespace TorraNex.TransportationES.UI.Services
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -179,12 +179,12 @@ namespace TorraNex.TransportationES.UI.Services
 
                 }
                 // All changes go out in one save after the loop. If one save fails, none of the
-                // updates in the list are kept, and the caller sees no error.
+                // updates in the list are kept, and the error is passed to the caller.
                 await db.SaveChangesAsync();
             }
             catch (Exception ex)
             {
-
+                throw;
             }
            
         }
@@ -210,7 +210,7 @@ namespace TorraNex.TransportationES.UI.Services
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
