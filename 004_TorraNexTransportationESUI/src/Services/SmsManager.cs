@@ -324,6 +324,9 @@ namespace TorraNex.TransportationES.UI.Services
             }
             catch (Exception ex)
             {
+                foreach (var detail in smsMessage.SmsMessageDetails.ToList())
+                    db.Entry(detail).State = EntityState.Detached;
+                db.Entry(smsMessage).State = EntityState.Detached;
                 return new SmsPanelReturnModel<bool>
                 {
                     Result = false,
