@@ -203,6 +203,7 @@ namespace TorraNex.TransportationES.UI.UserControls
                     // not covered until the selection changes again.
                     PageSize = rowCount;
                     currentPage = 1;
+                    currentIndex = 0;
                     RefreshData();
                     return;
                 }
@@ -210,6 +211,7 @@ namespace TorraNex.TransportationES.UI.UserControls
                 if (!int.TryParse(comboBox1.Text, out var i)) return;
                 PageSize = i;
                 currentPage = 1;
+                currentIndex = 0;
                 RefreshData();
             }
             catch (Exception)

@@ -261,6 +261,7 @@ namespace TorraNex.Renvevia.UserControls
                 {
                     PageSizeIsAll = true;
                     PageSize = rowCount;
+                    currentIndex = 0;
                     currentPage = 1;
                     RefreshData();
                 }
