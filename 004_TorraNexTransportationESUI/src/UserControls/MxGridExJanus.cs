@@ -22,7 +22,7 @@ namespace TorraNex.TransportationES.UI.UserControls
     {
         /// <summary>
         /// Set in the finally block of the Layout handler, so the column setup and menu building
-        /// run only on the first layout pass. Later layouts return at once.
+        /// run only on the first layout pass that finds the columns. Later layouts return at once.
         /// </summary>
         private bool layoutRows;
         private IContainer components;
@@ -227,7 +227,8 @@ namespace TorraNex.TransportationES.UI.UserControls
             }
             finally
             {
-                layoutRows = true;
+                if (RootTable != null && RootTable.Columns != null)
+                    layoutRows = true;
             }
         }
 
