@@ -24,6 +24,7 @@ namespace TorraNex.TransportationES.UI.UserControls
         private readonly InputLanguage farsiIl;
         private readonly InputLanguage englishIl;
         private Form floatingForm;
+        private string decimalsText;
         private IContainer components;
 
         public TxtType TextType { get; set; } = TxtType.Any;
@@ -119,8 +120,8 @@ namespace TorraNex.TransportationES.UI.UserControls
         /// <summary>
         /// Reformats only Any-type or read-only boxes that have Seperator. Without Decimals,
         /// 1234567 becomes "1,234,567". With Decimals the id-ID culture groups with '.' and uses
-        /// ',' for decimals, so 1234.5 becomes "1.234,50". Text that fails to parse, including
-        /// empty text, is cleared.
+        /// ',' for decimals, so 1234.5 becomes "1.234,50", and text left as it was formatted is not
+        /// parsed again. Text that fails to parse, including empty text, is cleared.
         /// </summary>
         private void CustomTextbox_LostFocus(object sender, EventArgs e)
         {
@@ -130,8 +131,8 @@ namespace TorraNex.TransportationES.UI.UserControls
                     if (Seperator && !Decimals)
                         Text = $@"{double.Parse(Text):#,##0}";
                 if (TextType == TxtType.Any || ReadOnly)
-                    if (Seperator && Decimals)
-                        Text = string.Format(CultureInfo.GetCultureInfo("id-ID"), "{0:#,##0.00}", double.Parse(Text));
+                    if (Seperator && Decimals && Text != decimalsText)
+                        Text = decimalsText = string.Format(CultureInfo.GetCultureInfo("id-ID"), "{0:#,##0.00}", double.Parse(Text));
             }
             catch { Text = ""; }
         }
