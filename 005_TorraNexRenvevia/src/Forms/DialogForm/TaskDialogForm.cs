@@ -32,7 +32,7 @@ namespace TorraNex.Renvevia.Forms.DialogForm
                 case CustomerTaskStatus.Done:
                     Size = MinimumSize;
                     doneButton.Visible = false;
-                    mxComboBoxStatus.SelectedIndex = 0;
+                    mxComboBoxStatus.SelectedIndex = -1;
                     break;
                 case CustomerTaskStatus.Waiting:
                     Size = MaximumSize;
@@ -213,7 +213,7 @@ namespace TorraNex.Renvevia.Forms.DialogForm
                         customerTask.TaskDate = taskDate.AddDays(7);
                         if (customerTask.TaskDate.DayOfWeek == DayOfWeek.Friday)
                         {
-                            customerTask.TaskDate = taskDate.AddDays(1);
+                            customerTask.TaskDate = taskDate.AddDays(8);
                         }
                         break;
                     case 3:
