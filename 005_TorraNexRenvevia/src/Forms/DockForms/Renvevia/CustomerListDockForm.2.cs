@@ -56,6 +56,7 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
                     db.Customers.Remove(customer);
                     db.SaveChanges();
                     Helper.ShowNotify("حذف", "با موقیت حذف شد", 2, eDesktopAlertColor.Orange);
+                    SearchButton_Click(sender, e);
                 }
                 else
                 {
