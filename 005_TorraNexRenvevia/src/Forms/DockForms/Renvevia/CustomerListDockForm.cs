@@ -514,6 +514,7 @@ namespace TorraNex.Renvevia.Forms.DockForms.Renvevia
 
             }catch(Exception ex)
             {
+                PleasWaitHide();
                 ex.ShowError(true);
             }
         }
