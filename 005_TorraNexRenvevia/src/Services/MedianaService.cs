@@ -138,7 +138,9 @@ namespace TorraNex.Renvevia.Services
                 if (response.StatusCode != HttpStatusCode.OK)
                     throw new Exception((jsonResult["data"]["error"]).ToString());
 
-                var _bulkId = jsonResult["data"]["bulk_id"];
+                long _bulkId = 0;
+                if (long.TryParse(jsonResult["data"]["bulk_id"].ToString(), out _bulkId))
+                    result.Add(_bulkId);
                 return result;
             }
             catch (Exception ex)
@@ -175,7 +177,9 @@ namespace TorraNex.Renvevia.Services
                 if (response.StatusCode != HttpStatusCode.OK)
                     throw new Exception((jsonResult["data"]["error"]).ToString());
 
-                var _bulkId = jsonResult["data"]["bulk_id"];
+                long _bulkId = 0;
+                if (long.TryParse(jsonResult["data"]["bulk_id"].ToString(), out _bulkId))
+                    result.Add(_bulkId);
                 return result;
             }
             catch (Exception ex)
