@@ -271,6 +271,7 @@ namespace TorraNex.Renvevia.UserControls
                     if (int.TryParse(comboBox1.Text, out int r))
                     {
                         PageSize = r;
+                        currentIndex = 0;
                         currentPage = 1;
                         RefreshData();
                     }
