@@ -217,7 +217,7 @@ namespace TorraNex.Renvevia.UserControls
                         };
                         allCheckMenu.Click += (s, ev) =>
                         {
-                            var tag = GetHashCodeUnige();
+                            var tag = Tag?.ToString() ?? GetHashCodeUnige();
                             Factory.Resolve<ISharedObject>()
                                 .GridsColumnsVisible.Where(p => p.GridHashCode == tag).ToList().ForEach(p => p.Visible = true);
                             // Every item other than the two command items is a column item, and
