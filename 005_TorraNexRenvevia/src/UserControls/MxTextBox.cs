@@ -17,6 +17,7 @@ namespace TorraNex.Renvevia.UserControls
         private readonly InputLanguage farsiIl;
         private readonly InputLanguage englishIl;
         private Form floatingForm;
+        private string decimalsText;
         public TxtType TextType { get; set; } = TxtType.Any;
         public bool NextControlFocuswhenPressEnter { get; set; } = true;
         
@@ -133,7 +134,11 @@ namespace TorraNex.Renvevia.UserControls
                 {
                     if (Seperator && Decimals)
                     {
-                        Text = string.Format(CultureInfo.GetCultureInfo("id-ID"), "{0:#,##0.00}", double.Parse(Text));
+                        if (Text != decimalsText)
+                        {
+                            Text = string.Format(CultureInfo.GetCultureInfo("id-ID"), "{0:#,##0.00}", double.Parse(Text));
+                            decimalsText = Text;
+                        }
                     }
                 }
             }
