@@ -205,7 +205,7 @@ namespace TorraNex.TransportationES.UI.UserControls
                         // left alone.
                         goAround.Click += (s, ev) =>
                         {
-                            var hashCod = GetHashCodeUnige();
+                            var hashCod = Tag?.ToString() ?? GetHashCodeUnige();
                             Factory.Resolve<Infrastructure.ISharedObject>().GridsColumnsVisible
                                 .Where(p => p.GridHashCode == hashCod).ToList().ForEach(p => { p.Visible = true; });
                             var menus = coulmnsMenu.Items.Cast<ToolStripMenuItem>().ToList().Where(p =>
@@ -310,6 +310,8 @@ namespace TorraNex.TransportationES.UI.UserControls
                     return;
                 s = new FileStream(save.FileName, FileMode.Create);
                 gridEXExporter1.Export(s);
+                s.Close();
+                s = null;
                 System.Diagnostics.Process.Start(save.FileName);
             }
             catch (Exception ex)

@@ -345,6 +345,8 @@ namespace TorraNex.Renvevia.UserControls
                 // FileMode.Create replaces an existing file of the same name.
                 stream = new FileStream(dlg.FileName, FileMode.Create);
                 gridEXExporter1.Export(stream);
+                stream.Close();
+                stream = null;
                 System.Diagnostics.Process.Start(dlg.FileName);
             }
             catch (Exception ex)
@@ -353,7 +355,7 @@ namespace TorraNex.Renvevia.UserControls
             }
             finally
             {
-                // The stream is closed here on success and on failure alike.
+                // The stream is still open here only when the export threw.
                 if (stream != null)
                 {
                     stream.Flush();

@@ -298,7 +298,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             this.mxSaveButton7.Location = new System.Drawing.Point(4, 360);
             this.mxSaveButton7.Name = "mxSaveButton7";
             this.mxSaveButton7.Size = new System.Drawing.Size(80, 30);
-            this.mxSaveButton7.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.mxSaveButton7.DialogResult = System.Windows.Forms.DialogResult.None;
             this.mxSaveButton7.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.mxSaveButton7.TabIndex = 173;
             this.mxSaveButton7.Text = "لغو";

@@ -162,7 +162,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             this.mxSaveButton7.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.mxSaveButton7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.mxSaveButton7.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
-            this.mxSaveButton7.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.mxSaveButton7.DialogResult = System.Windows.Forms.DialogResult.None;
             this.mxSaveButton7.Image = global::TorraNex.TransportationES.UI.Properties.Resources.exit;
             this.mxSaveButton7.Location = new System.Drawing.Point(3, 156);
             this.mxSaveButton7.Name = "mxSaveButton7";

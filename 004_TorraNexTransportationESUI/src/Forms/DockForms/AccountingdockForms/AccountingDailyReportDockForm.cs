@@ -123,8 +123,9 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.AccountingdockForms
                     if (sfd.ShowDialog() != DialogResult.OK) return;
                     stream = new FileStream(sfd.FileName, FileMode.Create);
                     gridEXExporter1.Export(stream);
-                    // The saved file is opened with its associated program before the stream is
-                    // flushed and closed in the finally block.
+                    // The file is closed before its associated program opens it.
+                    stream.Close();
+                    stream = null;
                     Process.Start(sfd.FileName);
                 }
                 catch (Exception ex)

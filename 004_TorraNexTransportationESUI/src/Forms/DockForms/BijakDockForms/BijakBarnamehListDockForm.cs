@@ -317,6 +317,8 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.BijakDockForms
 
                         stream = new FileStream(frm.FileName, FileMode.Create);
                         gridEXExporter1.Export(stream);
+                        stream.Close();
+                        stream = null;
                         // The exported file is opened with whichever program Windows associates
                         // with its extension.
                         System.Diagnostics.Process.Start(frm.FileName);
@@ -328,7 +330,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.BijakDockForms
                 }
                 finally
                 {
-                    // The stream is closed whether or not the export or the file dialog threw.
+                    // The stream is still open here only when the export threw.
                     if (stream != null)
                     {
                         stream.Flush();
