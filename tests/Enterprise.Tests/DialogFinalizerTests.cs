@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Enterprise.Tests
 {
-    /// <summary>Issue 14: dialogs shown with ShowDialog and never disposed are finalized while both programs go on.</summary>
+    /// <summary>Dialogs shown with ShowDialog and never disposed are finalized while both programs go on.</summary>
     public class DialogFinalizerTests
     {
         /// <summary>

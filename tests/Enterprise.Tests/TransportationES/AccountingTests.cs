@@ -20,7 +20,7 @@ using Xunit;
 
 namespace Enterprise.Tests.TransportationES
 {
-    /// <summary>Issue 8: the accounting tab (sender fees, daily report, driver credit), its rules and sender payments.</summary>
+    /// <summary>The accounting tab (sender fees, daily report, driver credit), its rules and sender payments.</summary>
     public class AccountingTests
     {
         private static void Put(params object[] rows)

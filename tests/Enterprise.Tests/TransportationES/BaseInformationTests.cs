@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Enterprise.Tests.TransportationES
 {
-    /// <summary>Issue 5: phone book and its imports, users, permissions, black list, password and settings.</summary>
+    /// <summary>Phone book and its imports, users, permissions, black list, password and settings.</summary>
     public class BaseInformationTests
     {
         /// <summary>Fills text boxes by name and writes their bound values, as leaving a box does.</summary>

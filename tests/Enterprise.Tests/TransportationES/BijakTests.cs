@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Enterprise.Tests.TransportationES
 {
-    /// <summary>Issue 8: Bijak waybills (list, new, edit, cancel, copy, print, export) and the senders and drivers they save.</summary>
+    /// <summary>Bijak waybills (list, new, edit, cancel, copy, print, export) and the senders and drivers they save.</summary>
     public class BijakTests
     {
         private static T Read<T>(Func<TransportationESDbContext, T> query) => AccountingTests.Read(query);

@@ -20,7 +20,7 @@ using Xunit;
 
 namespace Enterprise.Tests.TransportationES
 {
-    /// <summary>Issue 6: load announcements by SMS (pattern, panel, GSM), the SMS report and the inbox, against the SMS panel stand-in.</summary>
+    /// <summary>Load announcements by SMS (pattern, panel, GSM), the SMS report and the inbox, against the SMS panel stand-in.</summary>
     public class SmsTests
     {
         private const string Licence = "نرم افزار ثبت نشده است ، لطفا با پشتیبانی تماس بگیرید";

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Enterprise.Tests.TransportationES
 {
-    /// <summary>Issue 4: sign-in, the main window and its permissions, the helpers every form calls.</summary>
+    /// <summary>Sign-in, the main window and its permissions, the helpers every form calls.</summary>
     public class StartTests
     {
         [Fact]

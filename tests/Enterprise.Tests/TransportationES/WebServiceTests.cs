@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Enterprise.Tests.TransportationES
 {
-    /// <summary>Issue 7: the product's web service (its stand-in) for the SMS patterns, the drivers' number store and the licence.</summary>
+    /// <summary>The product's web service (its stand-in) for the SMS patterns, the drivers' number store and the licence.</summary>
     public class WebServiceTests
     {
         private static T Control<T>(Form form, string name) => Ui.Get<T>(form, name);
