@@ -107,111 +107,90 @@ namespace TorraNex.TransportationES.UI.Services
         /// </summary>
         public async Task AddToOfflineEbl(List<SabaReturnModel> list, bool ebl)
         {
-            try
+            var lList = new List<EblSabaOffline>();
+            foreach (var item in list)
             {
-                var lList = new List<EblSabaOffline>();
-                foreach (var item in list)
+                if (ebl)
                 {
-                    if (ebl)
+                    // Duplicates are checked against saved rows only. Two items in the same
+                    // list with one BLNumber are both added, because lList is not searched.
+                    var exists = await db.EblSabaOfflines.AnyAsync(p => p.BLNumber == item.BLNumber);
+                    if (exists)
                     {
-                        // Duplicates are checked against saved rows only. Two items in the same
-                        // list with one BLNumber are both added, because lList is not searched.
-                        var exists = await db.EblSabaOfflines.AnyAsync(p => p.BLNumber == item.BLNumber);
-                        if (exists)
-                        {
-                            continue;
-                        }
+                        continue;
                     }
-                    else
-                    {
-                        // In non-EBL mode the duplicate key is ShomareBarnameh, which is stored in
-                        // Description. BLNumber is not checked here.
-                        var exists = await db.EblSabaOfflines.AnyAsync(p => p.Description == item.ShomareBarnameh);
-                        if (exists)
-                        {
-                            continue;
-                        }
-                    }
-                    lList.Add(new EblSabaOffline()
-                    {
-                        SenderName = item.SenderName,
-                        Destination = item.Destination,
-                        Driver1Name = item.Driver1Name,
-                        BLDate = item.BLDate,
-                        BLNumber = item.BLNumber.GetValueOrDefault(),
-                        Drv1Tel = item.Drv1Tel,
-                        SenderMobile = item.SenderMobile,
-                        vehicleTypeName = item.vehicleTypeName,
-                        PlaqueSeri = item.Plaque.GetValueOrDefault(),
-                        SenderNation = item.SenderNation,
-                        Description = item.ShomareBarnameh
-                    });
                 }
+                else
+                {
+                    // In non-EBL mode the duplicate key is ShomareBarnameh, which is stored in
+                    // Description. BLNumber is not checked here.
+                    var exists = await db.EblSabaOfflines.AnyAsync(p => p.Description == item.ShomareBarnameh);
+                    if (exists)
+                    {
+                        continue;
+                    }
+                }
+                lList.Add(new EblSabaOffline()
+                {
+                    SenderName = item.SenderName,
+                    Destination = item.Destination,
+                    Driver1Name = item.Driver1Name,
+                    BLDate = item.BLDate,
+                    BLNumber = item.BLNumber.GetValueOrDefault(),
+                    Drv1Tel = item.Drv1Tel,
+                    SenderMobile = item.SenderMobile,
+                    vehicleTypeName = item.vehicleTypeName,
+                    PlaqueSeri = item.Plaque.GetValueOrDefault(),
+                    SenderNation = item.SenderNation,
+                    Description = item.ShomareBarnameh
+                });
+            }
 
-                db.EblSabaOfflines.AddRange(lList);
-                await db.SaveChangesAsync();
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
+            db.EblSabaOfflines.AddRange(lList);
+            await db.SaveChangesAsync();
         }
 
         public async Task UpdateOfflineEblPlaque(List<SabaReturnModel> list)
         {
-            try
+            foreach (var item in list)
             {
-                foreach (var item in list)
+                // Rows are matched on BLDate plus driver phone, not on BLNumber. Only the
+                // first match is updated, so other rows for the same driver and date keep
+                // their old plate and nation.
+                var exists = await db.EblSabaOfflines
+                    .FirstOrDefaultAsync(p =>
+                    p.BLDate == item.BLDate
+                    && p.Drv1Tel == item.Drv1Tel);
+
+                if (exists != null)
                 {
-                    // Rows are matched on BLDate plus driver phone, not on BLNumber. Only the
-                    // first match is updated, so other rows for the same driver and date keep
-                    // their old plate and nation.
-                    var exists = await db.EblSabaOfflines
-                        .FirstOrDefaultAsync(p =>
-                        p.BLDate == item.BLDate
-                        && p.Drv1Tel == item.Drv1Tel);
-
-                    if (exists != null)
-                    {
-                        exists.PlaqueSeri = item.Plaque.GetValueOrDefault();
-                        exists.SenderNation = item.SenderNation;
-                    }
-
+                    exists.PlaqueSeri = item.Plaque.GetValueOrDefault();
+                    exists.SenderNation = item.SenderNation;
                 }
-                // All changes go out in one save after the loop. If one save fails, none of the
-                // updates in the list are kept, and the error is passed to the caller.
-                await db.SaveChangesAsync();
+
             }
-            catch (Exception ex)
-            {
-                throw;
-            }
+            // All changes go out in one save after the loop. If one save fails, none of the
+            // updates in the list are kept, and the error is passed to the caller.
+            await db.SaveChangesAsync();
            
         }
 
         public async Task UpdateAccountingDailyReportsSenderNation(List<SabaAccountingResultModel> list)
         {
-            try
+            foreach (var item in list)
             {
-                foreach (var item in list)
+                // When several daily rows share a BLNumber, only the first is updated.
+                var exists = await db.AccountingReportDailies
+                    .FirstOrDefaultAsync(p => p.BLNumber == item.BLNumber);
+
+                if (exists != null)
                 {
-                    // When several daily rows share a BLNumber, only the first is updated.
-                    var exists = await db.AccountingReportDailies
-                        .FirstOrDefaultAsync(p => p.BLNumber == item.BLNumber);
-
-                    if (exists != null)
-                    {
-                        exists.SenderNation = item.SenderNation;
-                        exists.Owner = item.Owner;
-                    }
-
+                    exists.SenderNation = item.SenderNation;
+                    exists.Owner = item.Owner;
                 }
-                await db.SaveChangesAsync();
+
             }
-            catch (Exception ex)
-            {
-                throw;
-            }
+            await db.SaveChangesAsync();
         }
 
         public async Task<string> GetFromOfflineEbl(string senderName)
