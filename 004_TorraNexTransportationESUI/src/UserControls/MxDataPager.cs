@@ -104,7 +104,7 @@ namespace TorraNex.TransportationES.UI.UserControls
                     })));
                 });
                 // Example: 45 rows at 20 per page gives 3 pages; offset 40 gives page (40+20)/20 =
-                // 3. A page size of zero ("all" with no rows) throws here and lands in the catch.
+                // 3.
                 var dp = rowCount % PageSize > 0 ? 1 : 0;
                 pageCount = rowCount / PageSize + dp;
                 currentPage = (currentIndex + PageSize) / PageSize;
@@ -199,9 +199,9 @@ namespace TorraNex.TransportationES.UI.UserControls
                 if (comboBox1.Text == "همه")
                 {
                     PageSizeIsAll = true;
-                    // The page size becomes the row count at this moment. Rows counted later are
-                    // not covered until the selection changes again.
-                    PageSize = rowCount;
+                    // The page size becomes the row count at this moment, and at least one row. Rows
+                    // counted later are not covered until the selection changes again.
+                    PageSize = Math.Max(rowCount, 1);
                     currentPage = 1;
                     currentIndex = 0;
                     RefreshData();

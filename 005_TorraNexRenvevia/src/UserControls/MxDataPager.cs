@@ -260,7 +260,7 @@ namespace TorraNex.Renvevia.UserControls
                 if (comboBox1.Text == "همه")
                 {
                     PageSizeIsAll = true;
-                    PageSize = rowCount;
+                    PageSize = Math.Max(rowCount, 1);
                     currentIndex = 0;
                     currentPage = 1;
                     RefreshData();

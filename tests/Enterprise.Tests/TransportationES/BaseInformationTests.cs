@@ -88,7 +88,11 @@ namespace Enterprise.Tests.TransportationES
             Reloads(list, 0, () => { }); // its first page is under way
             var rows = Ui.Get<BindingSource>(list, "AllBindingSource");
             var grid = Ui.Get<GridEX>(list, "mxGridExJanus1");
+            // «همه» while the book is empty leaves the pager working for the first contact; then back to 20.
+            var pageSize = Ui.Get<ComboBox>(Ui.Get<MxDataPager>(list, "mxDataPager1"), "comboBox1");
+            Reloads(list, 0, () => pageSize.SelectedIndex = pageSize.Items.Count - 1);
             AddContact(list, "علی", "09121111111", 1);
+            Reloads(list, 1, () => pageSize.SelectedIndex = 1);
             AddContact(list, "رضا", "09122222222", 2);
             Assert.All(Read(db => db.PhoneBooks.Select(p => p.CustomerGroup.Name).ToList()), g => Assert.Equal("رانندگان", g));
 
