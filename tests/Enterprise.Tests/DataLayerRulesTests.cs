@@ -44,6 +44,8 @@ namespace Enterprise.Tests
         {
             Assert.Equal(new DateTime(2023, 9, 25), Tes.ToMiladi("1402/07/03"));
             Assert.Equal(new DateTime(2020, 3, 20), Tes.ToMiladi("99/01/01"));
+            Assert.Equal(new DateTime(2023, 3, 21), Tes.ToMiladi("1402"));
+            Assert.Equal(new DateTime(2023, 9, 23), Tes.ToMiladi("1402/07"));
             Assert.True((DateTime.Now - Tes.ToMiladi("1402/13/40")).TotalMinutes < 1);
             Assert.True(Tes.CanConvertToMiladi("1402/07/03"));
             Assert.False(Tes.CanConvertToMiladi("1402/07"));

@@ -57,8 +57,9 @@ namespace TorraNex.TransportationES.DL.Infrastructure
                     case EntityState.Deleted:
                         break;
                     case EntityState.Modified:
-                        // Setting Unchanged only marks the entry; the property values the user
-                        // edited stay in memory.
+                        // The edited values go back to the ones read from the store before the
+                        // entry is marked Unchanged.
+                        entry.CurrentValues.SetValues(entry.OriginalValues);
                         entry.State = EntityState.Unchanged;
                         continue;
                     default:
@@ -133,14 +134,14 @@ namespace TorraNex.TransportationES.DL.Infrastructure
                 int.TryParse(splited[0], out int year);
                 if (splited.Length == 1)
                 {
-                    // Year-only and year/month inputs are built as Gregorian dates, not Persian
-                    // ones.
-                    return new DateTime(year, 1, 1);
+                    // Year-only and year/month inputs start at the first day of that Persian year
+                    // or month.
+                    return new DateTime(year, 1, 1, new PersianCalendar());
                 }
                 int.TryParse(splited[1], out int month);
                 if (splited.Length == 2)
                 {
-                    return new DateTime(year, month, 1);
+                    return new DateTime(year, month, 1, new PersianCalendar());
                 }
 
                 int.TryParse(splited[2], out int day);
