@@ -22,10 +22,10 @@ namespace TorraNex.TransportationES.DL.Domain.Entities.DistanceDomains
         [DisplayName("تعرفه")]
         public string TitleStr => string.Format("{0}[{1}-{2}]", this.Title, this.Ztatbigh, this.BaseTonePerkilometer);
         /// <summary>
-        /// The int casts truncate, so 0.75 becomes 0 and tariffs with the same title and base but
-        /// different factors share a file name.
+        /// The factor and the base are written in full (0.75, not 0), so tariffs that differ only
+        /// in their factor get different names.
         /// </summary>
-        public string JsonFileName => string.Format("{0}{1}{2}.json", this.Title, (int)this.Ztatbigh, (int)this.BaseTonePerkilometer);
+        public string JsonFileName => string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}{1}{2}.json", this.Title, this.Ztatbigh, this.BaseTonePerkilometer);
         public string Title { get; set; }
         public System.DateTime DateTime { get; set; }
 
