@@ -179,13 +179,12 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
 						Description = contact.Description
 					});
 				}
-				// The message is added to the context before sending but saved only after the
-				// panel reports success, so a failed send leaves it unsaved in the context and a
-				// later SaveChanges on the same context would still write it.
-				db.SmsMessages.Add(smsMessage);
+				// The message is added to the context and saved only after the panel reports
+				// success, so a failed send leaves nothing for a later save to write.
 				SmsPanelReturnModel<bool> result = await smsManager.SendFromPanel(smsMessage);
 				if (result.IsSucess)
 				{
+					db.SmsMessages.Add(smsMessage);
 					await db.SaveChangesAsync();
 					// The blacklist template goes out only when the setting parses as a boolean
 					// and is true; a missing or unparsable setting skips it.
