@@ -17,6 +17,10 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             {
                 components.Dispose();
             }
+            if (disposing && xlApp != null)
+            {
+                xlApp.Quit();
+            }
             base.Dispose(disposing);
         }
 

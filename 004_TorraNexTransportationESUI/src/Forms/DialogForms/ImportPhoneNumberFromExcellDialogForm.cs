@@ -21,6 +21,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         Microsoft.Office.Interop.Excel.Workbook xlWorkBook;
         Microsoft.Office.Interop.Excel.Worksheet xlWorkSheet;
         Microsoft.Office.Interop.Excel.Range range;
+        int nameColumn, numberColumn;
         /// <summary>
         /// This is null whenever no import is running.
         /// </summary>
@@ -67,6 +68,9 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                     return;
                 }
 
+                // The column numbers are read here, on the UI thread; the workers only use them.
+                nameColumn = int.Parse(this.nameTExtbox.Text);
+                numberColumn = int.Parse(this.numberTextbox.Text);
                 source = new CancellationTokenSource();
                 CancellationToken token = source.Token;
                 xlWorkBook = xlApp.Workbooks.Open(this.fileNameTextbox.Text);
@@ -142,9 +146,12 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
             finally
             {
                 // Clearing the source is what lets the cancel button close the dialog again.
-                // Clearing the file name makes the next add prompt for a file.
+                // Closing the workbook frees the file; Excel itself quits when the dialog is
+                // disposed. Clearing the file name makes the next add prompt for a file.
                 source?.Dispose();
                 source = null;
+                xlWorkBook?.Close(false);
+                xlWorkBook = null;
                 this.progressBar1.Value = 0;
                 this.fileNameTextbox.Text = "";
             }
@@ -161,12 +168,10 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                 {
                     break;
                 }
-                // Column numbers are parsed from the text boxes on every row. Non-numeric text
-                // throws inside the task and surfaces at its await. Excel cell indices are
-                // 1-based.
-                string Name = ((range.Cells[i, int.Parse(this.nameTExtbox.Text)] as Microsoft.Office.Interop.Excel.Range)?.Value?.ToString() as string)
+                // Excel cell indices are 1-based.
+                string Name = ((range.Cells[i, nameColumn] as Microsoft.Office.Interop.Excel.Range)?.Value?.ToString() as string)
                     .ArabicUnicode();
-                string strPhone = ((range.Cells[i, int.Parse(this.numberTextbox.Text)] as Microsoft.Office.Interop.Excel.Range)?.Value?.ToString() as string)
+                string strPhone = ((range.Cells[i, numberColumn] as Microsoft.Office.Interop.Excel.Range)?.Value?.ToString() as string)
                     .ArabicUnicode();
                 string number = strPhone.OptimizePhoneNumber().PersianToEnglishDigit();
                 // Only numbers that pass validation are added, and progress advances only for

@@ -25,6 +25,7 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         private Microsoft.Office.Interop.Excel.Range range;
         private TransportationESDbContext db;
         private CancellationTokenSource source;
+        private int nameColumn, titleColumn, bodyColumn;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ProgressBar progressBar1;
@@ -69,6 +70,10 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
         {
             try
             {
+                // The column numbers are read here, on the UI thread; the batches only use them.
+                nameColumn = int.Parse(nameTExtbox.Text);
+                titleColumn = int.Parse(titleTextbox.Text);
+                bodyColumn = int.Parse(bodyTextbox.Text);
                 source = new CancellationTokenSource();
                 progressBar1.Minimum = 0;
                 progressBar1.Value = 0;
@@ -133,16 +138,13 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                     break;
                 }
 
-                // The column numbers are parsed from the textboxes for every cell. Text that is
-                // not an integer throws here on the worker thread, which surfaces through the
-                // awaited task.
-                var value = (range.Cells[i, int.Parse(nameTExtbox.Text)] as Microsoft.Office.Interop.Excel.Range)?.Value;
+                var value = (range.Cells[i, nameColumn] as Microsoft.Office.Interop.Excel.Range)?.Value;
                 var name = (value?.ToString() as string).ArabicUnicode();
 
-                value = (range.Cells[i, int.Parse(titleTextbox.Text)] as Microsoft.Office.Interop.Excel.Range)?.Value;
+                value = (range.Cells[i, titleColumn] as Microsoft.Office.Interop.Excel.Range)?.Value;
                 var title = (value?.ToString() as string).ArabicUnicode();
 
-                value = (range.Cells[i, int.Parse(bodyTextbox.Text)] as Microsoft.Office.Interop.Excel.Range)?.Value;
+                value = (range.Cells[i, bodyColumn] as Microsoft.Office.Interop.Excel.Range)?.Value;
                 var body = (value?.ToString() as string).ArabicUnicode();
 
 

@@ -61,7 +61,8 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                     return;
                 }
 
-                Microsoft.Office.Interop.Excel.Workbook xlWorkBook = new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(fileNameTextbox.Text);
+                var xlApp = new Microsoft.Office.Interop.Excel.Application();
+                Microsoft.Office.Interop.Excel.Workbook xlWorkBook = xlApp.Workbooks.Open(fileNameTextbox.Text);
                 Microsoft.Office.Interop.Excel.Worksheet xlWorkSheet = xlWorkBook.Sheets[1];
                 Microsoft.Office.Interop.Excel.Range range = xlWorkSheet.UsedRange;
                 // Numbers already stored, and numbers met earlier in the file, are skipped.
@@ -84,6 +85,8 @@ namespace TorraNex.TransportationES.UI.Forms.DialogForms
                     });
                     counter++;
                 }
+                xlWorkBook.Close(false);
+                xlApp.Quit();
 
                 db.SaveChanges();
                 Helper.ShowInfo($"عملیات با موفقیت انجام شد . تعداد ایمپورت شده : {counter}");

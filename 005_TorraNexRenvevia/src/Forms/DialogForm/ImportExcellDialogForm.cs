@@ -129,7 +129,8 @@ namespace TorraNex.Renvevia.Forms.DialogForm
 
         private static List<string[]> ReadSheet(string path)
         {
-            var workbook = new Excel.Application().Workbooks.Open(path);
+            var application = new Excel.Application();
+            var workbook = application.Workbooks.Open(path);
             Excel.Worksheet sheet = workbook.Sheets[1];
             var range = sheet.UsedRange;
             var rowCount = range.Rows.Count;
@@ -139,6 +140,8 @@ namespace TorraNex.Renvevia.Forms.DialogForm
                 rows.Add(Enumerable.Range(1, columnCount)
                     .Select(j => ((range.Cells[i, j] as Excel.Range)?.Value)?.ToString().Trim())
                     .ToArray());
+            workbook.Close(false);
+            application.Quit();
             return rows;
         }
 

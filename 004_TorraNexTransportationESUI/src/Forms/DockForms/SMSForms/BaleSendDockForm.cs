@@ -632,7 +632,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         {
             try
             {
-                var frm = new ImportPhoneNumberFromExcellDialogForm();
+                using var frm = new ImportPhoneNumberFromExcellDialogForm();
                 if (frm.ShowDialog() != DialogResult.OK)
                     return;
                 // Duplicates within the imported file are removed first, keeping the first row per

@@ -157,7 +157,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         {
             try
             {
-                var f = new ImportSmsPatternDialogForm(_db);
+                using var f = new ImportSmsPatternDialogForm(_db);
                 if (f.ShowDialog() != DialogResult.OK) return;
 
                 // Reloads from the service, so the grid keeps listing pattern view models that

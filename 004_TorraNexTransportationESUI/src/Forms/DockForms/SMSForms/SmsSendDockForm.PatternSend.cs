@@ -583,7 +583,7 @@ namespace TorraNex.TransportationES.UI.Forms.DockForms.SMSForms
         {
             try
             {
-                var frm = new ImportPhoneNumberFromExcellDialogForm();
+                using var frm = new ImportPhoneNumberFromExcellDialogForm();
                 if (frm.ShowDialog() != DialogResult.OK)
                     return;
                 // Duplicate phone numbers within the imported sheet are dropped, keeping the
