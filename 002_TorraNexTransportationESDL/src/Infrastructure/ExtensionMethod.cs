@@ -132,21 +132,21 @@ namespace TorraNex.TransportationES.DL.Infrastructure
                 // Unparsed parts stay 0, which the DateTime constructors reject, so they end in
                 // the Now fallback.
                 int.TryParse(splited[0], out int year);
+                var persianCalendar = new PersianCalendar();
                 if (splited.Length == 1)
                 {
                     // Year-only and year/month inputs start at the first day of that Persian year
                     // or month.
-                    return new DateTime(year, 1, 1, new PersianCalendar());
+                    return new DateTime(year, 1, 1, persianCalendar);
                 }
                 int.TryParse(splited[1], out int month);
                 if (splited.Length == 2)
                 {
-                    return new DateTime(year, month, 1, new PersianCalendar());
+                    return new DateTime(year, month, 1, persianCalendar);
                 }
 
                 int.TryParse(splited[2], out int day);
 
-                var persianCalendar = new PersianCalendar();
                 DateTime result = new DateTime(year, month, day, persianCalendar);
                 return result;
             }

@@ -103,8 +103,8 @@ namespace TorraNex.TransportationES.UI.UserControls
                         Result = dataQuery.Skip(currentIndex).Take(PageSize).ToList();
                     })));
                 });
-                // Example: 45 rows at 20 per page gives 3 pages; offset 40 gives page (40+20)/20 =
-                // 3.
+                // Example: 45 rows at 20 per page gives 3 pages; offset 40 gives page
+                // (40+20)/20 = 3.
                 var dp = rowCount % PageSize > 0 ? 1 : 0;
                 pageCount = rowCount / PageSize + dp;
                 currentPage = (currentIndex + PageSize) / PageSize;
